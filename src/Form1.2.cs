@@ -39,23 +39,9 @@ namespace QXCWinner
                 table.Columns.Add("出现次数");
                 table.Columns.Add("出现期号");
                 DataRow row = table.NewRow();
-                ReadAllRed dbop = new ReadAllRed();
-                List<int> db = new List<int>();
-                List<int> db1 = new List<int>();
-                if (danmaqishu_cb.Text == "所有")
-                {
-                    db = dbop.GetRedAllNo(path,"select [红1],[红2],[红3],[红4],[红5],[红6],[红7] from [QXC] order by [期号] asc");
-                    db1 = dbop.GetRedAllNo(path, "select [期号] from [QXC] order by [期号] asc");
-                }
-                else
-                {
-                    // Parsing to int before building the SQL means only a numeric row count ever
-                    // reaches the query; a non-numeric choice throws and falls into the catch
-                    // below.
-                    string top = int.Parse(danmaqishu_cb.Text).ToString();
-                    db = dbop.GetRedAllNo(path, "select top " + top + " [红1],[红2],[红3],[红4],[红5],[红6],[红7]  from [QXC] order by [期号] desc");
-                    db1 = dbop.GetRedAllNo(path, "select top " + top + " [期号] from [QXC] order by [期号] desc");
-                }
+                List<int> db;
+                List<int> db1;
+                DanMaShuJu(out db, out db1);
                 // Results come back flattened, seven values per draw, so draw i occupies db[i*7]
                 // to db[i*7+6] and its issue number is db1[i]; both queries must use the same
                 // ordering and row limit so the two lists stay aligned.
@@ -97,6 +83,28 @@ namespace QXCWinner
             {
                 l.Close();
                 MessageBox.Show("您所输入的数据不正确，格式应该类似如下：1 2 3，请注意每两个数字之间用“空格”相连！");
+            }
+        }
+
+        /// <summary>
+        /// Reads the draws chosen in danmaqishu_cb: db gets seven digits a draw, db1 their issues.
+        /// </summary>
+        private void DanMaShuJu(out List<int> db, out List<int> db1)
+        {
+            ReadAllRed dbop = new ReadAllRed();
+            if (danmaqishu_cb.Text == "所有")
+            {
+                db = dbop.GetRedAllNo(path,"select [红1],[红2],[红3],[红4],[红5],[红6],[红7] from [QXC] order by [期号] asc");
+                db1 = dbop.GetRedAllNo(path, "select [期号] from [QXC] order by [期号] asc");
+            }
+            else
+            {
+                // Parsing to int before building the SQL means only a numeric row count ever
+                // reaches the query; a non-numeric choice throws and falls into the catch
+                // below.
+                string top = int.Parse(danmaqishu_cb.Text).ToString();
+                db = dbop.GetRedAllNo(path, "select top " + top + " [红1],[红2],[红3],[红4],[红5],[红6],[红7]  from [QXC] order by [期号] desc");
+                db1 = dbop.GetRedAllNo(path, "select top " + top + " [期号] from [QXC] order by [期号] desc");
             }
         }
 

@@ -60,10 +60,10 @@ namespace QXCWinner
                 }
                 // Fixed digit groups for the four-group conditions. They match the ranges shown by
                 // the szh help buttons.
-                int[] szh1 = new int[] { 0, 2, 3, 4, 6, 7, 9 };
-                int[] szh2 = new int[] { 0, 1, 2, 4, 5, 7, 8, 9 };
-                int[] szh3 = new int[] { 0, 1, 3, 4, 5, 6, 8 };
-                int[] szh4 = new int[] { 1, 2, 3, 5, 6, 7, 9 };
+                int[] szh1 = SiZuHao[0];
+                int[] szh2 = SiZuHao[1];
+                int[] szh3 = SiZuHao[2];
+                int[] szh4 = SiZuHao[3];
                 // These calculators are created once per run and reused for every candidate.
                 TwelveRed twr = new TwelveRed();
                 PrimeCount pc = new PrimeCount();

@@ -330,8 +330,6 @@ namespace QXCWinner
             timer1.Enabled = true;
         }
 
-        public string gonggao;
-        int gonggaoindex = 0;
         private void gongao_lab_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.qxc-helper.example/");

@@ -618,6 +618,7 @@ namespace QXCWinner
             this.jbzstRefresh_btn.TabIndex = 3;
             this.jbzstRefresh_btn.Text = "刷新";
             this.jbzstRefresh_btn.UseVisualStyleBackColor = true;
+            this.jbzstRefresh_btn.Click += new System.EventHandler(this.jbzstRefresh_btn_Click);
             // 
             // sim_dgv
             // 

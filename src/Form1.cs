@@ -1,5 +1,4 @@
 using AlSkin.AlForm;
-using AlSkin.WinControl;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

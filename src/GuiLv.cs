@@ -14,10 +14,10 @@ namespace QXCWinner
         public string path;//连接地址;
         #region 向数据库插入路径值
         /// <summary>
-        /// Executes sql as given unless exactly one row in [规律] already has this issue. With zero
-        /// rows, or with duplicates, it runs.
+        /// Executes sql, with values bound to its ? placeholders in order, unless exactly one row in
+        /// [规律] already has this issue. With zero rows, or with duplicates, it runs.
         /// </summary>
-        public void InsertIntoGuiLv(string issue, string sql)
+        public void InsertIntoGuiLv(string issue, string sql, params object[] values)
         {
             string strOleDbCon ="Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + @";Jet OLEDB:Database Password=PLACEHOLDER_PASSWORD;";
             OleDbConnection oleDbCon = new OleDbConnection(strOleDbCon);
@@ -32,6 +32,10 @@ namespace QXCWinner
             if (ds.Tables[0].Rows.Count != 1)
             {
                 OleDbCommand oleDbCom = new OleDbCommand(sql, oleDbCon);
+                foreach (object value in values)
+                {
+                    oleDbCom.Parameters.AddWithValue("?", value);
+                }
                 oleDbCom.ExecuteNonQuery();
             }
             oleDbCon.Close();

@@ -1,0 +1,39 @@
+// TEMPORARY skeletons so the build runs; each is replaced by its real form (.cs + .Designer.cs).
+using System;
+using System.Windows.Forms;
+
+namespace QXCWinner
+{
+    public class Login : AlSkin.AlForm.AlBaseForm
+    {
+        public string QuanCheng = "";
+        public bool ShiFouZhuCe;
+        public string TuiJianRen = "";
+        public string RegDate = "";
+        public string LoginCount = "";
+        public DateTime StartDate;
+        public DateTime EndDate;
+        public string Pwd = "";
+        public string UserName = "";
+        public string MyQQ = "";
+    }
+    public class Loading : AlSkin.AlForm.AlBaseForm { }
+    public class QiDong : AlSkin.AlForm.AlBaseForm { }
+    public class AboutBox : Form { }
+    public class HuoDeShuJu : AlSkin.AlForm.AlBaseForm { }
+    public class HaoMaGengXin : AlSkin.AlForm.AlBaseForm { public string path; }
+    public class WoDeZhangHu : AlSkin.AlForm.AlBaseForm
+    {
+        public TextBox qc_txt = new TextBox(), sfzc_txt = new TextBox(), zcksrq_txt = new TextBox(), zcjsrq_txt = new TextBox(),
+            tjr_txt = new TextBox(), zhsqrq_txt = new TextBox(), wdjf_txt = new TextBox();
+    }
+    public class XiuGaiMiMa : AlSkin.AlForm.AlBaseForm { public string UserName; public string Pwd; }
+    public class MyCustomer : AlSkin.AlForm.AlBaseForm { public string UserName; public string Pwd; public string LeiXing; public string MyQQ; }
+    public class FengXiang : AlSkin.AlForm.AlBaseForm
+    {
+        public string username;
+        public string issue;
+        public TextBox mytj_txt = new TextBox();
+        public TextBox myno_txt = new TextBox();
+    }
+}

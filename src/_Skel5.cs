@@ -1,0 +1,56 @@
+// TEMPORARY skeletons so the build runs; each is replaced by its real form (.cs + .Designer.cs).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+
+namespace QXCWinner
+{
+    public class ShuoMing : AlSkin.AlForm.AlBaseForm
+    {
+        public RichTextBox sm_rtb = new RichTextBox();
+        public DataGridView tiaojiantongji_dgv = new DataGridView();
+    }
+    public class Note : AlSkin.AlForm.AlBaseForm
+    {
+        public bool sfzc;
+        public string path;
+        public TextBox guilvming_txt = new TextBox();
+        public ComboBox guilvtiaojianshu_cb = new ComboBox();
+        public string guilvtiaojianshu;
+        public Label gqycsz_lab = new Label();
+        public string shuomingxinxi;
+        public TextBox gudingshuoming_txt = new TextBox();
+        public TextBox gqycsz_txt = new TextBox();
+        public Label gqycsztj_lab = new Label();
+        public TextBox zxqycsz_txt = new TextBox();
+        public Label zxqycztj_lab = new Label();
+    }
+    public class JieGuoYanZheng : AlSkin.AlForm.AlBaseForm
+    {
+        public string path;
+        public string qihao;
+        public string kaijianghaoma;
+    }
+    public class ZiDingYiGuiLv : AlSkin.AlForm.AlBaseForm
+    {
+        public string path;
+        public List<string> XuanZeGuiLv = new List<string>();
+    }
+    public class YCXX : AlSkin.AlForm.AlBaseForm
+    {
+    }
+}
+namespace QXCWinner.Base
+{
+    class ZhunQueLv
+    {
+        public string path;
+        public DataTable zhunquelv(string guilvming, string guilvzhi) { throw new NotImplementedException(); }
+    }
+    class ChaJuTongJi
+    {
+        public string path;
+        public DataTable chajutongji(string guilvming, string guilvzhi) { throw new NotImplementedException(); }
+    }
+}
