@@ -1,5 +1,6 @@
 // Stand-in for the AlSkin skin library (third-party, served by no registry): AlSkin.AlForm.AlBaseForm
-// with only the members the program's forms use. It shows BacklightImg as the background, nothing more.
+// with only the members the program's forms use. It shows BacklightImg as the background and, for a form
+// that names system buttons in FormSystemBtnSet (those forms have no border), one close button.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -35,9 +36,39 @@ namespace AlSkin.AlForm
         /// </summary>
         public Rectangle BacklightLTRB { get; set; }
 
+        private FormSystemBtn formSystemBtnSet;
+        private Button closeBtn;
+
         /// <summary>
-        /// Which system buttons the skin draws; kept, not drawn.
+        /// Which system buttons the skin draws; any of them gives a close button at the top right.
         /// </summary>
-        public FormSystemBtn FormSystemBtnSet { get; set; }
+        public FormSystemBtn FormSystemBtnSet
+        {
+            get { return formSystemBtnSet; }
+            set
+            {
+                formSystemBtnSet = value;
+                if (closeBtn == null)
+                {
+                    closeBtn = new Button();
+                    closeBtn.Text = "×";
+                    closeBtn.TabStop = false;
+                    closeBtn.Size = new Size(30, 24);
+                    closeBtn.Location = new Point(ClientSize.Width - 34, 4);
+                    closeBtn.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+                    closeBtn.Click += delegate { Close(); };
+                    Controls.Add(closeBtn);
+                }
+            }
+        }
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            if (closeBtn != null)
+            {
+                closeBtn.BringToFront();
+            }
+            base.OnLoad(e);
+        }
     }
 }
