@@ -41,16 +41,3 @@ namespace QXCWinner
     {
     }
 }
-namespace QXCWinner.Base
-{
-    class ZhunQueLv
-    {
-        public string path;
-        public DataTable zhunquelv(string guilvming, string guilvzhi) { throw new NotImplementedException(); }
-    }
-    class ChaJuTongJi
-    {
-        public string path;
-        public DataTable chajutongji(string guilvming, string guilvzhi) { throw new NotImplementedException(); }
-    }
-}
