@@ -6,11 +6,6 @@ using System.Windows.Forms;
 
 namespace QXCWinner
 {
-    public class ShuoMing : AlSkin.AlForm.AlBaseForm
-    {
-        public RichTextBox sm_rtb = new RichTextBox();
-        public DataGridView tiaojiantongji_dgv = new DataGridView();
-    }
     public class Note : AlSkin.AlForm.AlBaseForm
     {
         public bool sfzc;
