@@ -6,21 +6,6 @@ using System.Windows.Forms;
 
 namespace QXCWinner
 {
-    public class Note : AlSkin.AlForm.AlBaseForm
-    {
-        public bool sfzc;
-        public string path;
-        public TextBox guilvming_txt = new TextBox();
-        public ComboBox guilvtiaojianshu_cb = new ComboBox();
-        public string guilvtiaojianshu;
-        public Label gqycsz_lab = new Label();
-        public string shuomingxinxi;
-        public TextBox gudingshuoming_txt = new TextBox();
-        public TextBox gqycsz_txt = new TextBox();
-        public Label gqycsztj_lab = new Label();
-        public TextBox zxqycsz_txt = new TextBox();
-        public Label zxqycztj_lab = new Label();
-    }
     public class JieGuoYanZheng : AlSkin.AlForm.AlBaseForm
     {
         public string path;
