@@ -6,12 +6,6 @@ using System.Windows.Forms;
 
 namespace QXCWinner
 {
-    public class JieGuoYanZheng : AlSkin.AlForm.AlBaseForm
-    {
-        public string path;
-        public string qihao;
-        public string kaijianghaoma;
-    }
     public class ZiDingYiGuiLv : AlSkin.AlForm.AlBaseForm
     {
         public string path;
