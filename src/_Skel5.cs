@@ -6,11 +6,6 @@ using System.Windows.Forms;
 
 namespace QXCWinner
 {
-    public class ZiDingYiGuiLv : AlSkin.AlForm.AlBaseForm
-    {
-        public string path;
-        public List<string> XuanZeGuiLv = new List<string>();
-    }
     public class YCXX : AlSkin.AlForm.AlBaseForm
     {
     }
