@@ -34,7 +34,7 @@ namespace QXCWinner
             // 
             this.jieguo_dgv.AllowUserToAddRows = false;
             this.jieguo_dgv.AllowUserToDeleteRows = false;
-            this.jieguo_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.jieguo_dgv.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.jieguo_dgv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.jieguo_dgv.Location = new System.Drawing.Point(15, 100);
             this.jieguo_dgv.Name = "jieguo_dgv";

@@ -79,6 +79,7 @@ namespace QXCWinner
                     }
                 }
                 jieguo_dgv.DataSource = dt;
+                jieguo_dgv.Columns["文件"].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
             }
             catch
             {
