@@ -30,11 +30,6 @@ namespace QXCWinner
                 zxqycztj_lab.Text = "";
                 zhuce_lab.Visible = true;
             }
-            // 从帮助菜单打开时没有规律名称，不查准确率
-            if (guilvming_txt.Text == "")
-            {
-                return;
-            }
             try
             {
                 ZhunQueLv zql = new ZhunQueLv { path = path };
