@@ -4,23 +4,7 @@ using System.Windows.Forms;
 
 namespace QXCWinner
 {
-    public class Login : AlSkin.AlForm.AlBaseForm
-    {
-        public string QuanCheng = "";
-        public bool ShiFouZhuCe;
-        public string TuiJianRen = "";
-        public string RegDate = "";
-        public string LoginCount = "";
-        public DateTime StartDate;
-        public DateTime EndDate;
-        public string Pwd = "";
-        public string UserName = "";
-        public string MyQQ = "";
-    }
-    public class Loading : AlSkin.AlForm.AlBaseForm { }
-    public class QiDong : AlSkin.AlForm.AlBaseForm { }
     public class AboutBox : Form { }
-    public class HuoDeShuJu : AlSkin.AlForm.AlBaseForm { }
     public class HaoMaGengXin : AlSkin.AlForm.AlBaseForm { public string path; }
     public class WoDeZhangHu : AlSkin.AlForm.AlBaseForm
     {

@@ -1,6 +1,7 @@
 // Stand-in for the AlSkin skin library (third-party, served by no registry): AlSkin.AlForm.AlBaseForm
-// with only the members the program's forms use. It shows BacklightImg as the background and, for a form
-// that names system buttons in FormSystemBtnSet (those forms have no border), one close button.
+// with only the members the program's forms use. It shows BacklightImg as the background; on a form
+// without a border it writes the title at the top, and when FormSystemBtnSet names system buttons it
+// gives one close button.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -54,7 +55,6 @@ namespace AlSkin.AlForm
                     closeBtn.Text = "×";
                     closeBtn.TabStop = false;
                     closeBtn.Size = new Size(30, 24);
-                    closeBtn.Location = new Point(ClientSize.Width - 34, 4);
                     closeBtn.Anchor = AnchorStyles.Top | AnchorStyles.Right;
                     closeBtn.Click += delegate { Close(); };
                     Controls.Add(closeBtn);
@@ -62,10 +62,20 @@ namespace AlSkin.AlForm
             }
         }
 
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (FormBorderStyle == FormBorderStyle.None)
+            {
+                e.Graphics.DrawString(Text, Font, Brushes.Black, 10, 8);
+            }
+        }
+
         protected override void OnLoad(System.EventArgs e)
         {
             if (closeBtn != null)
             {
+                closeBtn.Location = new Point(ClientSize.Width - 34, 4);
                 closeBtn.BringToFront();
             }
             base.OnLoad(e);
