@@ -29,9 +29,9 @@ namespace QXCWinner
             this.tishi_lab.BackColor = System.Drawing.Color.Transparent;
             this.tishi_lab.Location = new System.Drawing.Point(15, 80);
             this.tishi_lab.Name = "tishi_lab";
-            this.tishi_lab.Size = new System.Drawing.Size(269, 12);
+            this.tishi_lab.Size = new System.Drawing.Size(299, 12);
             this.tishi_lab.TabIndex = 0;
-            this.tishi_lab.Text = "请选择要显示的规律（时间、期号、号码总会显示）：";
+            this.tishi_lab.Text = "请选择要显示的规律（编号、时间、期号、号码总会显示）：";
             // 
             // guilv_clb
             // 
