@@ -22,7 +22,6 @@ namespace QXCWinner
     public class AboutBox : Form { }
     public class HuoDeShuJu : AlSkin.AlForm.AlBaseForm { }
     public class HaoMaGengXin : AlSkin.AlForm.AlBaseForm { public string path; }
-    public class MyCustomer : AlSkin.AlForm.AlBaseForm { public string UserName; public string Pwd; public string LeiXing; public string MyQQ; }
     public class FengXiang : AlSkin.AlForm.AlBaseForm
     {
         public string username;
