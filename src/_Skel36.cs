@@ -22,11 +22,4 @@ namespace QXCWinner
     public class AboutBox : Form { }
     public class HuoDeShuJu : AlSkin.AlForm.AlBaseForm { }
     public class HaoMaGengXin : AlSkin.AlForm.AlBaseForm { public string path; }
-    public class FengXiang : AlSkin.AlForm.AlBaseForm
-    {
-        public string username;
-        public string issue;
-        public TextBox mytj_txt = new TextBox();
-        public TextBox myno_txt = new TextBox();
-    }
 }
