@@ -19,7 +19,6 @@ namespace QXCWinner
     }
     public class Loading : AlSkin.AlForm.AlBaseForm { }
     public class QiDong : AlSkin.AlForm.AlBaseForm { }
-    public class AboutBox : Form { }
     public class HuoDeShuJu : AlSkin.AlForm.AlBaseForm { }
     public class HaoMaGengXin : AlSkin.AlForm.AlBaseForm { public string path; }
 }
