@@ -20,5 +20,4 @@ namespace QXCWinner
     public class Loading : AlSkin.AlForm.AlBaseForm { }
     public class QiDong : AlSkin.AlForm.AlBaseForm { }
     public class HuoDeShuJu : AlSkin.AlForm.AlBaseForm { }
-    public class HaoMaGengXin : AlSkin.AlForm.AlBaseForm { public string path; }
 }
