@@ -161,8 +161,8 @@ namespace QXCWinner
             {
                 // After any failure both grids are cleared, so no partial result from the previous
                 // rule stays on screen.
-                zhunquelv_dgv.DataSource = "";
-                chajutongji_dgv.DataSource = "";
+                zhunquelv_dgv.DataSource = null;
+                chajutongji_dgv.DataSource = null;
                 MessageBox.Show("您输入的规律名称不存在或规律名称值不符合要求,请通过查看出球规律视图来判定规律名称值或规律名称！");
             }
         }
