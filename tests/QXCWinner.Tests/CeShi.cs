@@ -40,6 +40,45 @@ namespace QXCWinner.Tests
             return path;
         }
 
+        private static string manShuJu;
+
+        /// <summary>
+        /// The stand-in site's full data file (980 fabricated draws and their predictions) with [规律]
+        /// already filled by a start, so that a test's own start only reads it.
+        /// </summary>
+        public static string ManShuJu()
+        {
+            if (manShuJu == null)
+            {
+                string path = Path.Combine(LinShiMuLu(), "七星彩选号器数据.mdb");
+                VendorSite.ShuJu.Build(path);
+                using (new ChuangKou())
+                {
+                    ZhuChuangKou(path);
+                }
+                File.Copy(Path.Combine(StartupPath, "data", "七星彩选号器数据.mdb"), path, true);
+                manShuJu = path;
+            }
+            return manShuJu;
+        }
+
+        /// <summary>
+        /// For ChuangKou: when f is the window of an open or save file dialog, enters file as the user
+        /// would and presses its 打开/保存 button.
+        /// </summary>
+        public static bool XuanWenJian(Form f, string file)
+        {
+            bool dialogForm = typeof(CommonDialog).GetNestedType("DialogForm", All).IsInstanceOfType(f);
+            FileDialog dialog = dialogForm ? Get<object>(f, "owner") as FileDialog : null;
+            if (dialog == null)
+            {
+                return false;
+            }
+            Get<ComboBox>(dialog, "fileNameComboBox").Text = file;
+            typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(dialog, new object[] { null, EventArgs.Empty });
+            return true;
+        }
+
         public static string LinShiMuLu()
         {
             string folder = Path.Combine(Path.GetTempPath(), "qxc-" + Guid.NewGuid().ToString("N"));
@@ -104,6 +143,9 @@ namespace QXCWinner.Tests
             Directory.CreateDirectory(Path.Combine(StartupPath, "data"));
             File.Copy(dataFile, Path.Combine(StartupPath, "data", "七星彩选号器数据.mdb"));
             Form1 form = new Form1();
+            // Showing the form gives its grids their binding context; the tests don't show it (its Load
+            // checks the sign-in), so the context is made here.
+            form.BindingContext = new BindingContext();
             Call(form, "start");
             return form;
         }
@@ -140,36 +182,42 @@ namespace QXCWinner.Tests
         /// </summary>
         public static void Click(object form, string control)
         {
-            object c = form.GetType().GetField(control, All).GetValue(form);
+            object c = Get<object>(form, control);
             c.GetType().GetMethod("OnClick", All, null, new[] { typeof(EventArgs) }, null).Invoke(c, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// The field of that name on the object's class or one of its base classes.
+        /// </summary>
         public static T Get<T>(object obj, string field)
         {
-            return (T)obj.GetType().GetField(field, All).GetValue(obj);
-        }
-
-        public static void Set(object obj, string field, object value)
-        {
-            obj.GetType().GetField(field, All).SetValue(obj, value);
+            for (Type t = obj.GetType(); ; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(field, All);
+                if (f != null)
+                {
+                    return (T)f.GetValue(obj);
+                }
+            }
         }
     }
 
     /// <summary>
     /// While a job runs, closes every message box (keeping its text) and hands every other modal window to
-    /// onDialog, closing it when onDialog returns true (always, without onDialog). It works through a
+    /// OnDialog, closing it when OnDialog returns true (always, without OnDialog). It works through a
     /// WinForms timer, so it acts while a modal loop runs.
     /// </summary>
     class ChuangKou : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
         public readonly List<Form> Dialogs = new List<Form>();
-        private readonly Func<Form, bool> onDialog;
+        private readonly List<Exception> Errors = new List<Exception>();
+        public Func<Form, bool> OnDialog;
         private readonly Timer timer = new Timer();
 
         public ChuangKou(Func<Form, bool> onDialog = null)
         {
-            this.onDialog = onDialog;
+            OnDialog = onDialog;
             timer.Interval = 50;
             timer.Tick += Tick;
             timer.Start();
@@ -191,16 +239,35 @@ namespace QXCWinner.Tests
                     continue;
                 }
                 Dialogs.Add(f);
-                if (onDialog == null || onDialog(f))
+                // Run after this tick, so that a message box the handler opens is closed by the next one.
+                f.BeginInvoke((Action)(() => Handle(f)));
+            }
+        }
+
+        private void Handle(Form f)
+        {
+            try
+            {
+                if (OnDialog == null || OnDialog(f))
                 {
                     f.Close();
                 }
+            }
+            catch (Exception ex)
+            {
+                // A failing check must not leave the window open (the job would wait for ever).
+                Errors.Add(ex);
+                f.Close();
             }
         }
 
         public void Dispose()
         {
             timer.Dispose();
+            if (Errors.Count > 0)
+            {
+                throw new AggregateException(Errors);
+            }
         }
     }
 }
