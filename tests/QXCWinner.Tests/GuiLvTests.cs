@@ -49,8 +49,10 @@ namespace QXCWinner.Tests
             Assert.Equal(4, new SameCount().samecountValue(num, new[] { 1, 5 }));
             Assert.Equal(4, new SameCount().samecountValue2(num, new List<int> { 5, 1, 5 }));
             Assert.Equal(6, new PrimeCount().primecount(num));
+            Assert.Equal(4, new PrimeCount().primecount(new[] { 0, 0, 4, 1, 6, 8, 7 }));
             Assert.Equal(4, new OuterRing().outerringCount(num));
             Assert.Equal(2, new SameTail().sametailCount(num));
+            Assert.Equal(6, new SameTail().sametailCount(new[] { 0, 0, 0, 0, 0, 0, 0 }));
             Assert.Equal("340", new Area().areaRoute(num));
             Assert.Equal(new List<int> { 1, 2, 3 }, new MathStr().MathStrToList("1 2 3"));
             Assert.Throws<System.FormatException>(() => new MathStr().MathStrToList("1,2"));
@@ -71,7 +73,7 @@ namespace QXCWinner.Tests
                     { "号码", "0 1 5 6 9 9 1" }, { "范围", "5(8)" }, { "红球小范围1", "5(5)" }, { "红球小范围2", "2(5)" },
                     { "红1范围", "1" }, { "红2范围", "0" }, { "红3范围", "1" }, { "红4范围", "0" }, { "红5范围", "0" },
                     { "红6范围", "0" }, { "红7范围", "1" }, { "前5期数", "4(5)" }, { "前5同期数", "3(5)" }, { "相同日期数", "3(4)" },
-                    { "四组号", "4656" }, { "相似度5", "20011" }, { "AC值", "1" }, { "质数", "3" }, { "连号", "2" }, { "外圈", "5" },
+                    { "四组号", "4656" }, { "相似度5", "20011" }, { "AC值", "1" }, { "质数", "4" }, { "连号", "2" }, { "外圈", "5" },
                     { "偶奇比", "25" }, { "区间比", "313" }, { "总数和", "31" }, { "同尾", "2" }, { "热号与冷号比", "33" },
                     { "最大相同数", "2" }, { "相同数>=6的期数", "" }, { "期号同尾杀号", "1" }, { "时间同尾杀号", "0" }
                 };

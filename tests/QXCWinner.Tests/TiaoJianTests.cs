@@ -54,10 +54,10 @@ namespace QXCWinner.Tests
                 Assert.Equal(buttons.Length, shown.Count);
                 Assert.All(shown, sm => Assert.NotEqual("", sm.sm_rtb.Text));
                 Assert.All(shown, sm => Assert.NotEmpty(Table(sm.tiaojiantongji_dgv).Rows));
-                // 质数 of the eleven draws: 0 for the draws of 0, 4, 6, 8 and 9, 7 for 1, 2, 3, 5 and 7, 3 for 2014001.
+                // 质数 of the eleven draws: 0 for the draws of 4, 6, 8 and 9, 7 for 0, 1, 2, 3, 5 and 7, 4 for 2014001.
                 Dictionary<string, long> zhishu = Table(shown[0].tiaojiantongji_dgv).Rows.Cast<DataRow>()
                     .ToDictionary(r => r[0].ToString(), r => (long)r[1]);
-                Assert.Equal(new Dictionary<string, long> { { "0", 5 }, { "3", 1 }, { "7", 5 } }, zhishu);
+                Assert.Equal(new Dictionary<string, long> { { "0", 4 }, { "4", 1 }, { "7", 6 } }, zhishu);
             }
         }
 
