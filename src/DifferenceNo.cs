@@ -66,7 +66,7 @@ namespace QXCWinner
                 chuhaojiange.Add(tocount);
             }
             List<int> chuhachashujihetocount = new List<int>();
-            for (int j = chuhaojiange[index].Count - 100; j < chuhaojiange[index].Count; j++)
+            for (int j = System.Math.Max(chuhaojiange[index].Count - 100, 0); j < chuhaojiange[index].Count; j++)
             {
                 if (chuhaojiange[index][j] == 0 && j != 0)
                 {

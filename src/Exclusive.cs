@@ -39,7 +39,7 @@ namespace QXCWinner
                         // negative, and the list access throws.
                         for (int j1 = 0; j1 < 100; j1++)
                         {
-                            int[] num = { redList[(bedgining / 6 - 100 + j1) * 6], redList[(bedgining / 6 - 100 + j1) * 6 + 1], redList[(bedgining / 6 - 100 + j1) * 6 + 2], redList[(bedgining / 6 - 100 + j1) * 6 + 3], redList[(bedgining / 6 - 100 + j1) * 6 + 4], redList[(bedgining / 6 - 100 + j1) * 6 + 5] };
+                            int[] num = { redList[(bedgining / 7 - 100 + j1) * 7], redList[(bedgining / 7 - 100 + j1) * 7 + 1], redList[(bedgining / 7 - 100 + j1) * 7 + 2], redList[(bedgining / 7 - 100 + j1) * 7 + 3], redList[(bedgining / 7 - 100 + j1) * 7 + 4], redList[(bedgining / 7 - 100 + j1) * 7 + 5], redList[(bedgining / 7 - 100 + j1) * 7 + 6] };
                             if (Contain(num, validate))
                             {
                                 state = true;//排除的配对在一百期内已经存在

@@ -58,7 +58,6 @@ namespace QXCWinner
             if (ds.Tables[0].Rows.Count != 0)
             {
                 int issue = int.Parse(ds.Tables[0].Rows[0][0].ToString());
-                oleDbCon.Close();
                 for (int i = 0; i < list.Count; i++)
                 {
                     if (list[i] == issue)
@@ -68,7 +67,7 @@ namespace QXCWinner
                     }
                 }
             }
-           
+            oleDbCon.Close();
             return index;
         }
      /// <summary>

@@ -9,7 +9,7 @@ using AlSkin.AlForm;
 namespace QXCWinner
 {
     /// <summary>
-    /// A borderless, topmost news window that loads a web page and closes itself on the timer tick.
+    /// A borderless, topmost news window that loads a web page and closes itself on the timer tick, 15 s after it loads.
     /// </summary>
     public class News : AlBaseForm
     {
@@ -40,6 +40,7 @@ namespace QXCWinner
         private void News_Load(object sender, EventArgs e)
         {
             news_wb.Navigate("http://www.lottery-news.example/news.aspx");
+            zidongguanbi_timer.Enabled = true;
         }
 
         private void News_FormClosing(object sender, FormClosingEventArgs e)
@@ -111,6 +112,7 @@ namespace QXCWinner
             // 
             // zidongguanbi_timer
             // 
+            this.zidongguanbi_timer.Interval = 15000;
             this.zidongguanbi_timer.Tick += new System.EventHandler(this.zidongguanbi_timer_Tick);
             // 
             // news_wb

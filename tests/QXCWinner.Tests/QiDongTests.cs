@@ -75,5 +75,20 @@ namespace QXCWinner.Tests
                 Assert.False(CeShi.Get<Button>(form, "tjks_btn").Enabled);
             }
         }
+
+        [Fact]
+        public void News_closes_itself_after_15_seconds()
+        {
+            News news = new News();
+            news.Show();
+            DateTime shown = DateTime.Now;
+            while (!news.IsDisposed && DateTime.Now < shown.AddSeconds(20))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.True(news.IsDisposed);
+            Assert.InRange((DateTime.Now - shown).TotalSeconds, 15, 20);
+        }
     }
 }
