@@ -92,7 +92,7 @@ namespace QXCWinner
                 Environment.Exit(1001);
             }
             XmlDocument xmldoc = new XmlDocument();
-            xmldoc.Load("Updata.xml");
+            xmldoc.Load(Application.StartupPath + "\\Updata.xml");
             version = xmldoc.DocumentElement.ChildNodes[2].InnerText;
             if (ShiFouGengXin())
             {
@@ -262,89 +262,96 @@ namespace QXCWinner
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 string name = openFileDialog.FileName;
-                StreamReader sr = new StreamReader(name);
-                String data = sr.ReadToEnd();
-                string[] tiaoJian = System.Text.RegularExpressions.Regex.Split(data, "\r\n");
-                fanwei_cb.Text = tiaoJian[0];
-                zsqy_cb.Checked = Convert.ToBoolean(tiaoJian[1].Split(',')[0]);
-                zs1_cb.Text = tiaoJian[1].Split(',')[1];
-                zs2_cb.Text = tiaoJian[1].Split(',')[2];
-                zsrc_cb.Checked = Convert.ToBoolean(tiaoJian[1].Split(',')[3]);
+                try
+                {
+                    StreamReader sr = new StreamReader(name);
+                    String data = sr.ReadToEnd();
+                    sr.Close();
+                    string[] tiaoJian = System.Text.RegularExpressions.Regex.Split(data, "\r\n");
+                    fanwei_cb.Text = tiaoJian[0];
+                    zsqy_cb.Checked = Convert.ToBoolean(tiaoJian[1].Split(',')[0]);
+                    zs1_cb.Text = tiaoJian[1].Split(',')[1];
+                    zs2_cb.Text = tiaoJian[1].Split(',')[2];
+                    zsrc_cb.Checked = Convert.ToBoolean(tiaoJian[1].Split(',')[3]);
 
-                hzqy_cb.Checked = Convert.ToBoolean(tiaoJian[2].Split(',')[0]);
-                hz1_cb.Text = tiaoJian[2].Split(',')[1];
-                hz2_cb.Text = tiaoJian[2].Split(',')[2];
-                hzrc_cb.Checked = Convert.ToBoolean(tiaoJian[2].Split(',')[3]);
+                    hzqy_cb.Checked = Convert.ToBoolean(tiaoJian[2].Split(',')[0]);
+                    hz1_cb.Text = tiaoJian[2].Split(',')[1];
+                    hz2_cb.Text = tiaoJian[2].Split(',')[2];
+                    hzrc_cb.Checked = Convert.ToBoolean(tiaoJian[2].Split(',')[3]);
 
 
-                wqqy_cb.Checked = Convert.ToBoolean(tiaoJian[3].Split(',')[0]);
-                wq1_cb.Text = tiaoJian[3].Split(',')[1];
-                wq2_cb.Text = tiaoJian[3].Split(',')[2];
-                wqrc_cb.Checked = Convert.ToBoolean(tiaoJian[3].Split(',')[3]);
+                    wqqy_cb.Checked = Convert.ToBoolean(tiaoJian[3].Split(',')[0]);
+                    wq1_cb.Text = tiaoJian[3].Split(',')[1];
+                    wq2_cb.Text = tiaoJian[3].Split(',')[2];
+                    wqrc_cb.Checked = Convert.ToBoolean(tiaoJian[3].Split(',')[3]);
 
-                twqy_cb.Checked = Convert.ToBoolean(tiaoJian[4].Split(',')[0]);
-                tw1_cb.Text = tiaoJian[4].Split(',')[1];
-                tw2_cb.Text = tiaoJian[4].Split(',')[2];
-                twrc_cb.Checked = Convert.ToBoolean(tiaoJian[4].Split(',')[3]);
+                    twqy_cb.Checked = Convert.ToBoolean(tiaoJian[4].Split(',')[0]);
+                    tw1_cb.Text = tiaoJian[4].Split(',')[1];
+                    tw2_cb.Text = tiaoJian[4].Split(',')[2];
+                    twrc_cb.Checked = Convert.ToBoolean(tiaoJian[4].Split(',')[3]);
 
-                zshqy_cb.Checked = Convert.ToBoolean(tiaoJian[5].Split(',')[0]);
-                zsh1_cb.Text = tiaoJian[5].Split(',')[1];
-                zsh2_cb.Text = tiaoJian[5].Split(',')[2];
-                zshrc_cb.Checked = Convert.ToBoolean(tiaoJian[5].Split(',')[3]);
+                    zshqy_cb.Checked = Convert.ToBoolean(tiaoJian[5].Split(',')[0]);
+                    zsh1_cb.Text = tiaoJian[5].Split(',')[1];
+                    zsh2_cb.Text = tiaoJian[5].Split(',')[2];
+                    zshrc_cb.Checked = Convert.ToBoolean(tiaoJian[5].Split(',')[3]);
 
-                q5qsqy_cb.Checked = Convert.ToBoolean(tiaoJian[6].Split(',')[0]);
-                qwqs1_cb.Text = tiaoJian[6].Split(',')[1];
-                qwqs2_cb.Text = tiaoJian[6].Split(',')[2];
-                q5qsrc_cb.Checked = Convert.ToBoolean(tiaoJian[6].Split(',')[3]);
+                    q5qsqy_cb.Checked = Convert.ToBoolean(tiaoJian[6].Split(',')[0]);
+                    qwqs1_cb.Text = tiaoJian[6].Split(',')[1];
+                    qwqs2_cb.Text = tiaoJian[6].Split(',')[2];
+                    q5qsrc_cb.Checked = Convert.ToBoolean(tiaoJian[6].Split(',')[3]);
 
-                q5tqsqy_cb.Checked = Convert.ToBoolean(tiaoJian[7].Split(',')[0]);
-                qwtqs1_cb.Text = tiaoJian[7].Split(',')[1];
-                qwtqs2_cb.Text = tiaoJian[7].Split(',')[2];
-                q5tqsrc_cb.Checked = Convert.ToBoolean(tiaoJian[7].Split(',')[3]);
+                    q5tqsqy_cb.Checked = Convert.ToBoolean(tiaoJian[7].Split(',')[0]);
+                    qwtqs1_cb.Text = tiaoJian[7].Split(',')[1];
+                    qwtqs2_cb.Text = tiaoJian[7].Split(',')[2];
+                    q5tqsrc_cb.Checked = Convert.ToBoolean(tiaoJian[7].Split(',')[3]);
 
-                zdxtsqy_cb.Checked = Convert.ToBoolean(tiaoJian[8].Split(',')[0]);
-                zdxts1_cb.Text = tiaoJian[8].Split(',')[1];
-                zdxts2_cb.Text = tiaoJian[8].Split(',')[2];
-                zdxtsrc_cb.Checked = Convert.ToBoolean(tiaoJian[8].Split(',')[3]);
+                    zdxtsqy_cb.Checked = Convert.ToBoolean(tiaoJian[8].Split(',')[0]);
+                    zdxts1_cb.Text = tiaoJian[8].Split(',')[1];
+                    zdxts2_cb.Text = tiaoJian[8].Split(',')[2];
+                    zdxtsrc_cb.Checked = Convert.ToBoolean(tiaoJian[8].Split(',')[3]);
 
-                xtrqsqy_cb.Checked = Convert.ToBoolean(tiaoJian[9].Split(',')[0]);
-                xtrqs1_cb.Text = tiaoJian[9].Split(',')[1];
-                xtrqs2_cb.Text = tiaoJian[9].Split(',')[2];
-                xtrqsrc_cb.Checked = Convert.ToBoolean(tiaoJian[9].Split(',')[3]);
+                    xtrqsqy_cb.Checked = Convert.ToBoolean(tiaoJian[9].Split(',')[0]);
+                    xtrqs1_cb.Text = tiaoJian[9].Split(',')[1];
+                    xtrqs2_cb.Text = tiaoJian[9].Split(',')[2];
+                    xtrqsrc_cb.Checked = Convert.ToBoolean(tiaoJian[9].Split(',')[3]);
 
-                szh1qy_cb.Checked = Convert.ToBoolean(tiaoJian[10].Split(',')[0]);
-                szh11_cb.Text = tiaoJian[10].Split(',')[1];
-                szh12_cb.Text = tiaoJian[10].Split(',')[2];
-                szh1rc_cb.Checked = Convert.ToBoolean(tiaoJian[10].Split(',')[3]);
+                    szh1qy_cb.Checked = Convert.ToBoolean(tiaoJian[10].Split(',')[0]);
+                    szh11_cb.Text = tiaoJian[10].Split(',')[1];
+                    szh12_cb.Text = tiaoJian[10].Split(',')[2];
+                    szh1rc_cb.Checked = Convert.ToBoolean(tiaoJian[10].Split(',')[3]);
 
-                szh2qy_cb.Checked = Convert.ToBoolean(tiaoJian[11].Split(',')[0]);
-                szh21_cb.Text = tiaoJian[11].Split(',')[1];
-                szh22_cb.Text = tiaoJian[11].Split(',')[2];
-                szh2rc_cb.Checked = Convert.ToBoolean(tiaoJian[11].Split(',')[3]);
+                    szh2qy_cb.Checked = Convert.ToBoolean(tiaoJian[11].Split(',')[0]);
+                    szh21_cb.Text = tiaoJian[11].Split(',')[1];
+                    szh22_cb.Text = tiaoJian[11].Split(',')[2];
+                    szh2rc_cb.Checked = Convert.ToBoolean(tiaoJian[11].Split(',')[3]);
 
-                szh3qy_cb.Checked = Convert.ToBoolean(tiaoJian[12].Split(',')[0]);
-                szh31_cb.Text = tiaoJian[12].Split(',')[1];
-                szh32_cb.Text = tiaoJian[12].Split(',')[2];
-                szh3rc_cb.Checked = Convert.ToBoolean(tiaoJian[12].Split(',')[3]);
+                    szh3qy_cb.Checked = Convert.ToBoolean(tiaoJian[12].Split(',')[0]);
+                    szh31_cb.Text = tiaoJian[12].Split(',')[1];
+                    szh32_cb.Text = tiaoJian[12].Split(',')[2];
+                    szh3rc_cb.Checked = Convert.ToBoolean(tiaoJian[12].Split(',')[3]);
 
-                szh4qy_cb.Checked = Convert.ToBoolean(tiaoJian[13].Split(',')[0]);
-                szh41_cb.Text = tiaoJian[13].Split(',')[1];
-                szh42_cb.Text = tiaoJian[13].Split(',')[2];
-                szh4rc_cb.Checked = Convert.ToBoolean(tiaoJian[13].Split(',')[3]);
+                    szh4qy_cb.Checked = Convert.ToBoolean(tiaoJian[13].Split(',')[0]);
+                    szh41_cb.Text = tiaoJian[13].Split(',')[1];
+                    szh42_cb.Text = tiaoJian[13].Split(',')[2];
+                    szh4rc_cb.Checked = Convert.ToBoolean(tiaoJian[13].Split(',')[3]);
 
-                ojbqy_cb.Checked = Convert.ToBoolean(tiaoJian[14].Split(',')[0]);
-                oujibi_tb.Text = tiaoJian[14].Split(',')[1];
-                ojbrc_cb.Checked = Convert.ToBoolean(tiaoJian[14].Split(',')[2]);
+                    ojbqy_cb.Checked = Convert.ToBoolean(tiaoJian[14].Split(',')[0]);
+                    oujibi_tb.Text = tiaoJian[14].Split(',')[1];
+                    ojbrc_cb.Checked = Convert.ToBoolean(tiaoJian[14].Split(',')[2]);
 
-                qjbqy_cb.Checked = Convert.ToBoolean(tiaoJian[15].Split(',')[0]);
-                qujianbi_tb.Text = tiaoJian[15].Split(',')[1];
-                qjbrc_cb.Checked = Convert.ToBoolean(tiaoJian[15].Split(',')[2]);
+                    qjbqy_cb.Checked = Convert.ToBoolean(tiaoJian[15].Split(',')[0]);
+                    qujianbi_tb.Text = tiaoJian[15].Split(',')[1];
+                    qjbrc_cb.Checked = Convert.ToBoolean(tiaoJian[15].Split(',')[2]);
 
-                ztrcqy_cb.Checked = Convert.ToBoolean(tiaoJian[16].Split(',')[0]);
-                ztrcs1_cb.Text = tiaoJian[16].Split(',')[1];
-                ztrcs2_cb.Text = tiaoJian[16].Split(',')[2];
-                sr.Close();
-                MessageBox.Show("条件读取成功！");
+                    ztrcqy_cb.Checked = Convert.ToBoolean(tiaoJian[16].Split(',')[0]);
+                    ztrcs1_cb.Text = tiaoJian[16].Split(',')[1];
+                    ztrcs2_cb.Text = tiaoJian[16].Split(',')[2];
+                    MessageBox.Show("条件读取成功！");
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("条件读取失败！" + ex.Message);
+                }
             }
             else
             {

@@ -558,7 +558,7 @@ namespace QXCWinner
             {
                 System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                 doc.XmlResolver = null;
-                doc.Load("Updata.xml");
+                doc.Load(Application.StartupPath + "\\Updata.xml");
                 // The first child of the local Updata.xml holds the location of the second XML
                 // document; that document's third child holds the newer version string.
                 string versionServer = doc.DocumentElement.ChildNodes[0].InnerText;

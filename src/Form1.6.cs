@@ -424,7 +424,7 @@ namespace QXCWinner
                 // With no resolver, DTDs and external resources referenced by either document are
                 // not fetched.
                 localXml.XmlResolver = null;
-                localXml.Load("down.xml");
+                localXml.Load(System.Windows.Forms.Application.StartupPath + "\\down.xml");
                 // The issue number is taken from the root's first child node. A comment or other
                 // node placed before it would be read instead.
                 string local = localXml.DocumentElement.ChildNodes[0].InnerText;

@@ -252,13 +252,18 @@ namespace QXCWinner
                 while (str != null)//读入每行数据
                 {
                     string[] str2 = str.Split(' ');
-                    dr = dt.NewRow();
-                    dr["序号"] = index + 1;
-                    dr["号码"] = str2[0].ToString() + " " + str2[1].ToString() + " " + str2[2].ToString() + " " + str2[3].ToString() + " " + str2[4].ToString() + " " + str2[5].ToString() + " " + str2[6].ToString();
-                    dt.Rows.Add(dr);
-                    index++;
+                    // A blank line or one with fewer than seven numbers holds no pick and is skipped.
+                    if (str2.Length >= 7)
+                    {
+                        dr = dt.NewRow();
+                        dr["序号"] = index + 1;
+                        dr["号码"] = str2[0].ToString() + " " + str2[1].ToString() + " " + str2[2].ToString() + " " + str2[3].ToString() + " " + str2[4].ToString() + " " + str2[5].ToString() + " " + str2[6].ToString();
+                        dt.Rows.Add(dr);
+                        index++;
+                    }
                     str = sr.ReadLine();
                 }
+                sr.Close();
                 this.allno_dgv.DataSource = dt;//读到内存，显示为表格
                 string JieGuo = bushu + ".导入号码(导入路径:" + luojing + ")+" + allno_dgv.Rows.Count.ToString() + "注";
                 SaveResult(JieGuo);

@@ -439,14 +439,22 @@ namespace QXCWinner
             // reached.
             Loading lo = new Loading();
             lo.Show();
-            // int.Parse throws FormatException on empty or non-numeric text and OverflowException
-            // when the text is outside the Int32 range. The box must contain a plain integer
-            // before Refresh is pressed.
-            int jbzstzj = int.Parse(jbzstzj_tb.Text);
-            // The parsed value is passed straight through to JBZST. For example, the text "30"
-            // becomes the integer 30.
-            JBZST(jbzstzj);
-            lo.Close();
+            try
+            {
+                // int.Parse throws FormatException on empty or non-numeric text and
+                // OverflowException when the text is outside the Int32 range; the catch closes
+                // the Loading window and shows the error.
+                int jbzstzj = int.Parse(jbzstzj_tb.Text);
+                // The parsed value is passed straight through to JBZST. For example, the text "30"
+                // becomes the integer 30.
+                JBZST(jbzstzj);
+                lo.Close();
+            }
+            catch (Exception ex)
+            {
+                lo.Close();
+                MessageBox.Show("软件出错了，详情见：" + ex.Message);
+            }
         }
 
         #endregion TAB1:基本走势图

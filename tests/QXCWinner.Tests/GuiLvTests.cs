@@ -117,7 +117,7 @@ namespace QXCWinner.Tests
         [Fact]
         public void Trend_table_shows_the_last_draws_and_a_click_counts_next_and_same_draw_digits()
         {
-            using (new ChuangKou())
+            using (ChuangKou ck = new ChuangKou())
             {
                 Form1 form = CeShi.ZhuChuangKou(ShuJu());
                 TextBox count = CeShi.Get<TextBox>(form, "jbzstzj_tb");
@@ -135,6 +135,13 @@ namespace QXCWinner.Tests
                 DataRow same = ((DataTable)CeShi.Get<DataGridView>(form, "sim_dgv").DataSource).Rows[0];
                 Assert.Equal("1 1 0 0 0 1 1 0 0 1", string.Join(" ", next.ItemArray));
                 Assert.Equal("1 1 0 0 0 1 1 0 0 2", string.Join(" ", same.ItemArray));
+
+                // An empty count is reported, and the busy notice closes.
+                ck.Messages.Clear();
+                count.Text = "";
+                CeShi.Click(form, "jbzstRefresh_btn");
+                Assert.StartsWith("软件出错了，详情见：", Assert.Single(ck.Messages));
+                Assert.Empty(Application.OpenForms.OfType<Loading>());
             }
         }
 

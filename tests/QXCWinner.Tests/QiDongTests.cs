@@ -63,7 +63,17 @@ namespace QXCWinner.Tests
             }))
             using (Form1 form = new Form1())
             {
-                CeShi.Call(form, "Form1_Load", form, EventArgs.Empty);
+                // Started from another folder, as a shortcut may do: the program still finds its files.
+                string folder = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = CeShi.LinShiMuLu();
+                try
+                {
+                    CeShi.Call(form, "Form1_Load", form, EventArgs.Empty);
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = folder;
+                }
 
                 Assert.Contains("当前您的开奖数据较旧，即将自动升级到最新开奖数据！", ck.Messages);
                 Assert.Contains("开奖数据已更新到最新一期：2014040", ck.Messages);

@@ -100,13 +100,21 @@ namespace QXCWinner.Tests
                 Assert.Equal(saved, new[] { "zs1_cb", "zsh2_cb", "szh41_cb" }.Select(b => CeShi.Get<ComboBox>(form, b).Text));
                 Assert.True(CeShi.Get<CheckBox>(form, "ojbqy_cb").Checked);
                 Assert.Equal(new[] { "保存成功！", "条件读取成功！" }, ck.Messages);
+
+                // A file that is not a condition file is reported, and left closed.
+                file = LinShiWenJian("0 1 2 3 4 5 6 7 8 9", "maybe,1,2,False");
+                ck.Dialogs.Clear(); // the open file dialog's window comes again
+                CeShi.Click(form, "dqwn_btn");
+                Assert.StartsWith("条件读取失败！", ck.Messages[2]);
+                File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             }
         }
 
         [Fact]
         public void Imported_picks_are_narrowed_step_by_step_exported_and_checked_against_the_draw()
         {
-            string picks = LinShiWenJian("1 2 3 4 5 6 7", "1 2 3 4 5 6 0", "1 2 3 0 0 0 0", "9 9 9 9 9 9 9", "5 5 5 5 5 5 5", "0 8 8 8 8 8 8");
+            // A line of fewer than seven numbers and a blank last line hold no pick.
+            string picks = LinShiWenJian("1 2 3 4 5 6 7", "1 2 3 4 5 6 0", "1 2 3 0 0 0 0", "1 2 3", "9 9 9 9 9 9 9", "5 5 5 5 5 5 5", "0 8 8 8 8 8 8", "");
             string export = Path.Combine(CeShi.LinShiMuLu(), "daochu.txt");
             using (ChuangKou ck = new ChuangKou())
             {
