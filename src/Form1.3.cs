@@ -806,7 +806,7 @@ namespace QXCWinner
             {
                 // Counts how many history rows have each distinct value of the column. This
                 // pattern repeats for each condition's help button.
-                string mySql = "select [质数],count(*) as '次数' from [规律] group by [质数] order by '次数' asc";
+                string mySql = "select [质数],count(*) as '次数' from [规律] group by [质数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 // If the query fails, the dialog still opens below, showing the text but no
@@ -828,7 +828,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "外圈范围说明：1 5 9";
             try
             {
-                string mySql = "select [外圈],count(*) as '次数' from [规律] group by [外圈] order by '次数' asc";
+                string mySql = "select [外圈],count(*) as '次数' from [规律] group by [外圈] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -847,7 +847,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "指定7个号码中尾数相同的个数,最大为6（如：0000000）";
             try
             {
-                string mySql = "select [同尾],count(*) as '次数' from [规律] group by [同尾] order by '次数' asc";
+                string mySql = "select [同尾],count(*) as '次数' from [规律] group by [同尾] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -865,7 +865,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "总数和范围说明：出球7个号码求和";
             try
             {
-                string mySql = "select [总数和],count(*) as '次数' from [规律] group by [总数和] order by '次数' asc";
+                string mySql = "select [总数和],count(*) as '次数' from [规律] group by [总数和] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -883,7 +883,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "前5期数范围说明：前5期出球不重复数字所组成的出号范围";
             try
             {
-                string mySql = "select [前5期数],count(*) as '次数' from [规律] group by [前5期数] order by '次数' asc";
+                string mySql = "select [前5期数],count(*) as '次数' from [规律] group by [前5期数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -901,7 +901,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "前5同期数范围说明：前5同期出球不重复数字所组成的出号范围";
             try
             {
-                string mySql = "select [前5同期数],count(*) as '次数' from [规律] group by [前5同期数] order by '次数' asc";
+                string mySql = "select [前5同期数],count(*) as '次数' from [规律] group by [前5同期数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -919,7 +919,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "最大相同数说明：自定义号码和历史开奖号码每注进行比较，然后得出最大相同个数";
             try
             {
-                string mySql = "select [最大相同数],count(*) as '次数' from [规律] group by [最大相同数] order by '次数' asc";
+                string mySql = "select [最大相同数],count(*) as '次数' from [规律] group by [最大相同数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -937,7 +937,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "相同日期数范围说明：历史上本期出球出号不重复范围。";
             try
             {
-                string mySql = "select [相同日期数],count(*) as '次数' from [规律] group by [相同日期数] order by '次数' asc";
+                string mySql = "select [相同日期数],count(*) as '次数' from [规律] group by [相同日期数] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -957,7 +957,7 @@ namespace QXCWinner
             {
                 // All four szh buttons run the same query over the whole 四组号 value, not over a
                 // single group's digit.
-                string mySql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by '次数' asc";
+                string mySql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -975,7 +975,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "四组号2范围说明：0 1 2 4 5 7 8 9";
             try
             {
-                string mySql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by '次数' asc";
+                string mySql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -993,7 +993,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "四组号3范围说明：0 1 3 4 5 6 8";
             try
             {
-                string mySql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by '次数' asc";
+                string mySql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);
@@ -1011,7 +1011,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "四组号4范围说明：1 2 3 5 6 7 9";
             try
             {
-                string mySql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by '次数' asc";
+                string mySql = "select [四组号],count(*) as '次数' from [规律] group by [四组号] order by count(*) asc";
                 GuiLv gl = new GuiLv();
                 gl.path = path;
                 sm.tiaojiantongji_dgv.DataSource = gl.MySelectGuiLv(mySql);

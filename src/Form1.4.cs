@@ -59,9 +59,15 @@ namespace QXCWinner
                 String result = "" + bushu + ".胆码筛选(" + "胆码：" + this.danma_tb.Text.Trim() + " 范围:" + this.danmamin_cb.Text + "-" + this.danmamax_cb.Text + ")+" + allno_dgv.Rows.Count.ToString() + "注";
                 SaveResult(result);
             }
-            catch
+            catch (FormatException)
             {
+                ll.Close();
                 MessageBox.Show("您所输入的数据不正确，格式应该类似如下：1 2 3，请注意每两个数字之间用“空格”相连！");
+            }
+            catch (System.Exception myex)
+            {
+                ll.Close();
+                MessageBox.Show(myex.Message);
             }
         }
 

@@ -565,8 +565,8 @@ namespace QXCWinner
                 System.Xml.XmlDocument doc2 = new System.Xml.XmlDocument();
                 doc2.XmlResolver = null;
                 doc2.Load(versionServer);
-                string version2 = doc2.DocumentElement.ChildNodes[2].InnerText.Replace(".", "");
-                if (int.Parse(version2) > int.Parse(version.Replace(".", "")))
+                string version2 = doc2.DocumentElement.ChildNodes[2].InnerText;
+                if (new Version(version2) > new Version(version))
                 {
                     b = true;
                 }
@@ -584,7 +584,7 @@ namespace QXCWinner
         {
             // Columns after index 3 are rule columns. The column name is the rule name, the cell
             // holds its condition value, and column 2 holds the issue number passed as gqycsz_lab.
-            if (e.ColumnIndex > 3)
+            if (e.ColumnIndex > 3 && e.RowIndex >= 0)
             {
                 try
                 {
@@ -645,8 +645,7 @@ namespace QXCWinner
             }
             else
             {
-                // A double-click on the header row (RowIndex -1) in the first four columns is
-                // ignored.
+                // A double-click on the header row (RowIndex -1) is ignored.
                 if (e.RowIndex < 0)
                 {
                     return;

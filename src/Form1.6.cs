@@ -124,10 +124,11 @@ namespace QXCWinner
                 {
                     string filename = openFileDialog.FileName;
                     tiaojianpath_txt.Text = filename;
-                    // The whole file is read at once, and the reader is closed only after every
-                    // field has been assigned.
+                    // The whole file is read at once, and the reader is closed before any field
+                    // is parsed.
                     StreamReader sr = new StreamReader(filename);
                     string txt = sr.ReadToEnd();
+                    sr.Close();
 
                     string[] toks = System.Text.RegularExpressions.Regex.Split(txt, "\r\n");
 
@@ -180,7 +181,6 @@ namespace QXCWinner
                     qjbrc_cb.Checked = Convert.ToBoolean(toks[15].Split(',')[2]);
                     ztrcqy_cb.Checked = Convert.ToBoolean(toks[16].Split(',')[0]);
                     ztrcs1_cb.Text = toks[16].Split(',')[1]; ztrcs2_cb.Text = toks[16].Split(',')[2];
-                    sr.Close();
                     loading.Show();
                     GuiLv g = new GuiLv();
                     g.path = path;

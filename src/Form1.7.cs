@@ -140,9 +140,13 @@ namespace QXCWinner
                 string JieGuo = bushu + ".结果加载+" + allno_dgv.Rows.Count.ToString() + "注";
                 SaveResult(JieGuo);
             }
-            catch
+            catch (NullReferenceException)
             {
                 MessageBox.Show("请先进行号码缩水！");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -160,12 +164,13 @@ namespace QXCWinner
             StreamWriter sw1 = File.AppendText(resultpath + "\\结果筛选条件.txt");
             sw1.Write(tiaojian + "\r\n");
             sw1.Close();
-            StreamWriter sw = new StreamWriter(resultpath + "\\" + bushu + "(" + this.allno_dgv.Rows.Count.ToString() + ").txt");
-            for (int i = 0; i < this.allno_dgv.Rows.Count; i++)
+            using (StreamWriter sw = new StreamWriter(resultpath + "\\" + bushu + "(" + this.allno_dgv.Rows.Count.ToString() + ").txt"))
             {
-                sw.WriteLine(allno_dgv.Rows[i].Cells[1].Value.ToString());
+                for (int i = 0; i < this.allno_dgv.Rows.Count; i++)
+                {
+                    sw.WriteLine(allno_dgv.Rows[i].Cells[1].Value.ToString());
+                }
             }
-            sw.Close();
             bushu++;
 
         }
@@ -176,12 +181,13 @@ namespace QXCWinner
             sp.ShowDialog();
             if (sp.FileName.Length > 1)
             {
-                StreamWriter sw = new StreamWriter(sp.FileName);
-                for (int i = 0; i < this.allno_dgv.Rows.Count; i++)
+                using (StreamWriter sw = new StreamWriter(sp.FileName))
                 {
-                    sw.WriteLine(allno_dgv.Rows[i].Cells[1].Value.ToString());
+                    for (int i = 0; i < this.allno_dgv.Rows.Count; i++)
+                    {
+                        sw.WriteLine(allno_dgv.Rows[i].Cells[1].Value.ToString());
+                    }
                 }
-                sw.Close();
                 MessageBox.Show("导出成功！");
             }
 
@@ -278,7 +284,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "偶奇比说明：开奖号码中偶数与奇数的个数比";
             try
             {
-                string SqlCommandStr = "select [偶奇比],count(*) as '次数' from [规律] group by [偶奇比] order by '次数' asc";
+                string SqlCommandStr = "select [偶奇比],count(*) as '次数' from [规律] group by [偶奇比] order by count(*) asc";
                 GuiLv GL = new GuiLv();
                 GL.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = GL.MySelectGuiLv(SqlCommandStr);
@@ -296,7 +302,7 @@ namespace QXCWinner
             sm.sm_rtb.Text = "区间比说明：开奖号码中3个区间所出号码的个数比";
             try
             {
-                string SqlCommandStr = "select [区间比],count(*) as '次数' from [规律] group by [区间比] order by '次数' asc";
+                string SqlCommandStr = "select [区间比],count(*) as '次数' from [规律] group by [区间比] order by count(*) asc";
                 GuiLv GL = new GuiLv();
                 GL.path = this.path;
                 sm.tiaojiantongji_dgv.DataSource = GL.MySelectGuiLv(SqlCommandStr);
@@ -325,7 +331,7 @@ namespace QXCWinner
                     buchuhao.Add(this.buchuhao_txt.Text.Trim().Split(' ')[j].ToString());
                 }
 
-                if (chuhao.Count > 0 && buchuhao.Count > 0)
+                if (this.chuhao_txt.Text.Trim() != "" && this.buchuhao_txt.Text.Trim() != "")
                 {
                     int[] myx = new int[chuhao.Count];
                     int[] myx2 = new int[buchuhao.Count];

@@ -551,11 +551,15 @@ namespace QXCWinner
                     MessageBox.Show("智能期数最小值是3!");
                 }
             }
-            catch
+            catch (FormatException)
             {
-                // Any failure in the block, including a failed database open or query, ends here
-                // with the same minimum-value message.
                 MessageBox.Show("智能期数最小值是3!");
+            }
+            catch (Exception ex)
+            {
+                // Any other failure in the block, such as a failed database open or query, ends
+                // here with its own message.
+                MessageBox.Show("软件出错了，详情见：" + ex.Message);
             }
 
         }
