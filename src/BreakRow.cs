@@ -10,7 +10,7 @@ namespace QXCWinner
      /// </summary>
      /// <param name="red"></param>
      /// <returns></returns>
-        public string breadrowCount(int[] red)
+        public string breakrowCount(int[] red)
         {
             int firstRow = 0;
             int secondsRow = 0;

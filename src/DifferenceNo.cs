@@ -26,11 +26,11 @@ namespace QXCWinner
             ReadAllRed red = new ReadAllRed();
             redList = red.GetRedAllNo(path, "select [红1],[红2],[红3],[红4],[红5],[红6],[红7] from [QXC] order by [期号] asc");
             ysList = red.GetRedAllNo(path, "select [期号] from [QXC] order by [期号] asc");
-            int bedgining = ysList.Count;
+            int drawCount = ysList.Count;
             // Walks from the oldest draw and leaves out the newest index draws.
-            for (int j = 0; j < bedgining - index; j++)
+            for (int j = 0; j < drawCount - index; j++)
             {
-                int[] num = { redList[(redList.Count / 7 - bedgining + j) * 7], redList[(redList.Count / 7 - bedgining + j) * 7 + 1], redList[(redList.Count / 7 - bedgining + j) * 7 + 2] };
+                int[] num = { redList[(redList.Count / 7 - drawCount + j) * 7], redList[(redList.Count / 7 - drawCount + j) * 7 + 1], redList[(redList.Count / 7 - drawCount + j) * 7 + 2] };
                 tocount[num[0]] = 0;
                 tocount[num[1]] = 0;
                 tocount[num[2]] = 0;

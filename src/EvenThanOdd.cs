@@ -11,7 +11,7 @@ namespace QXCWinner
        /// </summary>
        /// <param name="red"></param>
        /// <returns></returns>
-        public int eventhanollCount(int[] red) {
+        public int eventhanoddCount(int[] red) {
             int[] even = new int[7];
             int eveCount=0;//取得偶数个数
             int oddCount=0;//取得奇数个数

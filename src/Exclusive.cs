@@ -20,7 +20,7 @@ namespace QXCWinner
 
             List<int> redList;
             redList = red.GetRedAllNo(path, "select [红1],[红2],[红3],[红4],[红5],[红6],[红7] from [QXC] order by [期号] asc");
-            int bedgining = redList.Count;
+            int redCount = redList.Count;
             //取得尾数
             int[] weishu = { 2, 4, 6, 8, 10, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30, 32 };
             // The i < j test checks each unordered pair once, and never a value with itself: 16
@@ -39,7 +39,7 @@ namespace QXCWinner
                         // negative, and the list access throws.
                         for (int j1 = 0; j1 < 100; j1++)
                         {
-                            int[] num = { redList[(bedgining / 7 - 100 + j1) * 7], redList[(bedgining / 7 - 100 + j1) * 7 + 1], redList[(bedgining / 7 - 100 + j1) * 7 + 2], redList[(bedgining / 7 - 100 + j1) * 7 + 3], redList[(bedgining / 7 - 100 + j1) * 7 + 4], redList[(bedgining / 7 - 100 + j1) * 7 + 5], redList[(bedgining / 7 - 100 + j1) * 7 + 6] };
+                            int[] num = { redList[(redCount / 7 - 100 + j1) * 7], redList[(redCount / 7 - 100 + j1) * 7 + 1], redList[(redCount / 7 - 100 + j1) * 7 + 2], redList[(redCount / 7 - 100 + j1) * 7 + 3], redList[(redCount / 7 - 100 + j1) * 7 + 4], redList[(redCount / 7 - 100 + j1) * 7 + 5], redList[(redCount / 7 - 100 + j1) * 7 + 6] };
                             if (Contain(num, validate))
                             {
                                 state = true;//排除的配对在一百期内已经存在

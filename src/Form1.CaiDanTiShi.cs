@@ -26,54 +26,44 @@ namespace QXCWinner
                 // in a fixed order, written as enabled flag, lower value, upper value, second
                 // flag. Any code that reads this file back must use the same order and field
                 // counts.
-                string Four = fanwei_cb.Text;
-                //定位质数全夸
-                string Five = zsqy_cb.Checked+","+zs1_cb.Text+","+zs2_cb.Text+","+zsrc_cb.Checked;
-                //定位和值全夸
-                string  Six = hzqy_cb.Checked+","+hz1_cb.Text+","+hz2_cb.Text+","+hzrc_cb.Checked;
-                //定位温曲全夸
-                string Seven = wqqy_cb.Checked+","+wq1_cb.Text+","+wq2_cb.Text+","+wqrc_cb.Checked;
-                //定位特温全夸
-                string Eight = twqy_cb.Checked +","+tw1_cb.Text+","+ tw2_cb.Text+","+twrc_cb.Checked;
-                //定位值号全夸
-                string Nine = zshqy_cb.Checked+","+zsh1_cb.Text+","+zsh2_cb.Text+","+zshrc_cb.Checked;
-                //前五全夸
-                string Ten = q5qsqy_cb.Checked+","+qwqs1_cb.Text+","+qwqs2_cb.Text+","+ q5qsrc_cb.Checked;
-                //前五特全夸
-                string Eleven = q5tqsqy_cb.Checked+","+qwtqs1_cb.Text+","+qwtqs2_cb.Text+","+q5tqsrc_cb.Checked;
-                //定位特值全夸
-                string Twelve = zdxtsqy_cb.Checked+","+zdxts1_cb.Text+","+zdxts2_cb.Text+","+zdxtsrc_cb.Checked;
-                //杂合全全夸
-                string Thirteen = xtrqsqy_cb.Checked+","+xtrqs1_cb.Text+","+xtrqs2_cb.Text+","+xtrqsrc_cb.Checked;
-                string jichutongji1 = szh1qy_cb.Checked+","+szh11_cb.Text+","+szh12_cb.Text+","+szh1rc_cb.Checked;
-                string jichutongji2 = szh2qy_cb.Checked+","+szh21_cb.Text+","+szh22_cb.Text+","+szh2rc_cb.Checked;
-                string jichutongji3 = szh3qy_cb.Checked+","+szh31_cb.Text+","+szh32_cb.Text+","+szh3rc_cb.Checked;
-                string jichutongji4 = szh4qy_cb.Checked+","+szh41_cb.Text+","+szh42_cb.Text+","+szh4rc_cb.Checked;
+                string fw = fanwei_cb.Text;
+                string zs = zsqy_cb.Checked+","+zs1_cb.Text+","+zs2_cb.Text+","+zsrc_cb.Checked;
+                string hz = hzqy_cb.Checked+","+hz1_cb.Text+","+hz2_cb.Text+","+hzrc_cb.Checked;
+                string wq = wqqy_cb.Checked+","+wq1_cb.Text+","+wq2_cb.Text+","+wqrc_cb.Checked;
+                string tw = twqy_cb.Checked +","+tw1_cb.Text+","+ tw2_cb.Text+","+twrc_cb.Checked;
+                string zsh = zshqy_cb.Checked+","+zsh1_cb.Text+","+zsh2_cb.Text+","+zshrc_cb.Checked;
+                string q5qs = q5qsqy_cb.Checked+","+qwqs1_cb.Text+","+qwqs2_cb.Text+","+ q5qsrc_cb.Checked;
+                string q5ts = q5tqsqy_cb.Checked+","+qwtqs1_cb.Text+","+qwtqs2_cb.Text+","+q5tqsrc_cb.Checked;
+                string zdxts = zdxtsqy_cb.Checked+","+zdxts1_cb.Text+","+zdxts2_cb.Text+","+zdxtsrc_cb.Checked;
+                string xtrqs = xtrqsqy_cb.Checked+","+xtrqs1_cb.Text+","+xtrqs2_cb.Text+","+xtrqsrc_cb.Checked;
+                string szh1 = szh1qy_cb.Checked+","+szh11_cb.Text+","+szh12_cb.Text+","+szh1rc_cb.Checked;
+                string szh2 = szh2qy_cb.Checked+","+szh21_cb.Text+","+szh22_cb.Text+","+szh2rc_cb.Checked;
+                string szh3 = szh3qy_cb.Checked+","+szh31_cb.Text+","+szh32_cb.Text+","+szh3rc_cb.Checked;
+                string szh4 = szh4qy_cb.Checked+","+szh41_cb.Text+","+szh42_cb.Text+","+szh4rc_cb.Checked;
                 // The odd/even and interval ratio lines have three fields, with a single text
                 // value instead of two bounds.
-                string jichutongji5 = ojbqy_cb.Checked+","+oujibi_tb.Text+","+ojbrc_cb.Checked;
-                string jichutongji6 = qjbqy_cb.Checked+","+qujianbi_tb.Text+","+qjbrc_cb.Checked;
+                string ojb = ojbqy_cb.Checked+","+oujibi_tb.Text+","+ojbrc_cb.Checked;
+                string qjb = qjbqy_cb.Checked+","+qujianbi_tb.Text+","+qjbrc_cb.Checked;
                 // The last line has no trailing flag and no final line break.
-                string jichutongji7 = ztrcqy_cb.Checked+","+ztrcs1_cb.Text+","+ztrcs2_cb.Text;
+                string ztrc = ztrcqy_cb.Checked+","+ztrcs1_cb.Text+","+ztrcs2_cb.Text;
                 //创建写内容
-                 string write = Four + "\r\n" +
-                //七夸
-               Five +"\r\n"+
-               Six +"\r\n"+
-               Seven +"\r\n"+
-               Eight + "\r\n" +
-               Nine + "\r\n" +
-               Ten + "\r\n" +
-               Eleven + "\r\n" +
-               Twelve + "\r\n" +
-               Thirteen + "\r\n" +
-               jichutongji1 + "\r\n" +
-               jichutongji2 + "\r\n" +
-               jichutongji3 + "\r\n" +
-               jichutongji4 + "\r\n" +
-               jichutongji5 + "\r\n" +
-               jichutongji6 + "\r\n" +
-               jichutongji7;
+                 string write = fw + "\r\n" +
+               zs +"\r\n"+
+               hz +"\r\n"+
+               wq +"\r\n"+
+               tw + "\r\n" +
+               zsh + "\r\n" +
+               q5qs + "\r\n" +
+               q5ts + "\r\n" +
+               zdxts + "\r\n" +
+               xtrqs + "\r\n" +
+               szh1 + "\r\n" +
+               szh2 + "\r\n" +
+               szh3 + "\r\n" +
+               szh4 + "\r\n" +
+               ojb + "\r\n" +
+               qjb + "\r\n" +
+               ztrc;
 			//调用写对象将内容写入到文件
              myWriter.Write(write);
             // The file is closed before the message box, so the data is written out before the
@@ -246,11 +236,11 @@ namespace QXCWinner
             System.Diagnostics.Process.Start(Application.StartupPath + "\\Updata.exe");
 
         }
-        public void GetConent()
+        public void GetContent()
         {
-            string ConentB1 = "";
-            string ConentB2 = "";
-            string ConentB3 = "";
+            string ContentB1 = "";
+            string ContentB2 = "";
+            string ContentB3 = "";
             try
             {
                 //1.创建web请求
@@ -281,17 +271,17 @@ namespace QXCWinner
 
                     //截取匹配到关键词之后的字符串
                     string md = (str.Substring(MatchB1.Index + PatternB1.Length + 2, 100));
-                    ConentB1 = md.Split('<')[0];
+                    ContentB1 = md.Split('<')[0];
                     //截取匹配到关键词之后的字符串
                     string mes = (str.Substring(MatchB2.Index + PatternB2.Length + 2, 100));
-                    ConentB2 = mes.Split('<')[0];
+                    ContentB2 = mes.Split('<')[0];
                     //截取匹配到关键词之后的字符串
                     string cl = (str.Substring(MatchB3.Index + PatternB3.Length + 2, 100));
-                    ConentB3 = cl.Split('<')[0];
+                    ContentB3 = cl.Split('<')[0];
                 }
                 // If any of the three markers is missing, all three parts stay "", so gonggao
                 // becomes an empty string rather than the fallback message.
-                gonggao = ConentB1 +ConentB2 + ConentB3;
+                gonggao = ContentB1 +ContentB2 + ContentB3;
             }
             catch
             {
@@ -320,9 +310,9 @@ namespace QXCWinner
 
         private void timer2_Tick(object sender, EventArgs e)
         {
-            // The page is downloaded on a separate thread so the form does not block. GetConent
+            // The page is downloaded on a separate thread so the form does not block. GetContent
             // only sets the gonggao field, which timer1 reads later.
-            System.Threading.ThreadStart threadStart = new System.Threading.ThreadStart(GetConent);
+            System.Threading.ThreadStart threadStart = new System.Threading.ThreadStart(GetContent);
             System.Threading.Thread th = new System.Threading.Thread(threadStart);
             th.Start();
             // timer2 fires only once; it then hands over to timer1, which scrolls the text.
@@ -469,7 +459,7 @@ namespace QXCWinner
         }
 
         #region"悬浮提示"
-        private void simblue_dgv_MouseHover(object sender, EventArgs e)
+        private void hqxqchtj_dgv_MouseHover(object sender, EventArgs e)
         {
             ToolTip tip = new ToolTip();
             String str = "此处列表显示鼠标单击区域数字上期出现后，下期接着出现的次数!如：单击0后,列表中0对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,上期出0后下期也出0出现的次数是4";

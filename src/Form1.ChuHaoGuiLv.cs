@@ -102,7 +102,7 @@ namespace QXCWinner
             values.Add(new PrimeCount().primecount(num).ToString());
             values.Add(LianHao(num).ToString());
             values.Add(new OuterRing().outerringCount(num).ToString());
-            values.Add(new EvenThanOdd().eventhanollCount(num).ToString());
+            values.Add(new EvenThanOdd().eventhanoddCount(num).ToString());
             values.Add(new Area().areaRoute(num));
             values.Add(new SumAll().sumallValue(num).ToString());
             values.Add(new SameTail().sametailCount(num).ToString());

@@ -565,7 +565,7 @@ namespace QXCWinner
             this.hqxqchtj_dgv.ShowCellToolTips = false;
             this.hqxqchtj_dgv.Size = new System.Drawing.Size(769, 46);
             this.hqxqchtj_dgv.TabIndex = 5;
-            this.hqxqchtj_dgv.MouseHover += new System.EventHandler(this.simblue_dgv_MouseHover);
+            this.hqxqchtj_dgv.MouseHover += new System.EventHandler(this.hqxqchtj_dgv_MouseHover);
             // 
             // groupBox1
             // 

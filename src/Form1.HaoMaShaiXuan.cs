@@ -220,11 +220,11 @@ namespace QXCWinner
 
         private void tiajianzuhedaoruhaoma_btn_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openPic = new OpenFileDialog();
-            openPic.Filter = "*.txt|*.txt";
-            if (openPic.ShowDialog() == DialogResult.OK)
+            OpenFileDialog openFile = new OpenFileDialog();
+            openFile.Filter = "*.txt|*.txt";
+            if (openFile.ShowDialog() == DialogResult.OK)
             {
-                this.daoruhaomalujing_txt.Text = openPic.FileName;
+                this.daoruhaomalujing_txt.Text = openFile.FileName;
                 tiaojiandaoruList = new List<string>();
 
                 StreamReader sr = new StreamReader(this.daoruhaomalujing_txt.Text);
@@ -242,18 +242,18 @@ namespace QXCWinner
 
         private void daoruhongqiu_btn_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openPic = new OpenFileDialog();
-            openPic.Filter = "*.txt|*.txt";
+            OpenFileDialog openFile = new OpenFileDialog();
+            openFile.Filter = "*.txt|*.txt";
             DataTable dt = new DataTable();
             dt.Columns.Add("序号");
             dt.Columns.Add("号码");
             DataRow dr;
             int index = 0;
-            if (openPic.ShowDialog() == DialogResult.OK)
+            if (openFile.ShowDialog() == DialogResult.OK)
             {
-                string luojing = openPic.FileName;
-                this.daoruhongqiu_txt.Text = luojing;
-                StreamReader sr = new StreamReader(luojing);
+                string lujing = openFile.FileName;
+                this.daoruhongqiu_txt.Text = lujing;
+                StreamReader sr = new StreamReader(lujing);
                 string str = sr.ReadLine();
                 while (str != null)//读入每行数据
                 {
@@ -271,7 +271,7 @@ namespace QXCWinner
                 }
                 sr.Close();
                 this.allno_dgv.DataSource = dt;//读到内存，显示为表格
-                string JieGuo = bushu + ".导入号码(导入路径:" + luojing + ")+" + allno_dgv.Rows.Count.ToString() + "注";
+                string JieGuo = bushu + ".导入号码(导入路径:" + lujing + ")+" + allno_dgv.Rows.Count.ToString() + "注";
                 SaveResult(JieGuo);
                 MessageBox.Show("导入数据完成！");
             }
@@ -333,15 +333,15 @@ namespace QXCWinner
 
                 if (this.chuhao_txt.Text.Trim() != "" && this.buchuhao_txt.Text.Trim() != "")
                 {
-                    int[] myx = new int[chuhao.Count];
-                    int[] myx2 = new int[buchuhao.Count];
-                    for (int i = 0; i < myx.Length; i++)
+                    int[] chuhaoshu = new int[chuhao.Count];
+                    int[] buchuhaoshu = new int[buchuhao.Count];
+                    for (int i = 0; i < chuhaoshu.Length; i++)
                     {
-                        myx[i] = int.Parse(chuhao[i]);
+                        chuhaoshu[i] = int.Parse(chuhao[i]);
                     }
-                    for (int j = 0; j < myx2.Length; j++)
+                    for (int j = 0; j < buchuhaoshu.Length; j++)
                     {
-                        myx2[j] = int.Parse(buchuhao[j]);
+                        buchuhaoshu[j] = int.Parse(buchuhao[j]);
                     }
                     SameCount SC = new SameCount();
                     DataTable dt = new DataTable();
@@ -351,11 +351,11 @@ namespace QXCWinner
                     int Index = 0;
                     for (int i = 0; i < this.allno_dgv.Rows.Count; i++)
                     {
-                        string[] currno = this.allno_dgv.Rows[i].Cells[1].Value.ToString().Split(' ');
-                        int[] myy = new int[7] { int.Parse(currno[0]), int.Parse(currno[1]), int.Parse(currno[2]), int.Parse(currno[3]), int.Parse(currno[4]), int.Parse(currno[5]), int.Parse(currno[6]) };
-                        if (SC.samecountValue(myy, myx) == myx.Length)
+                        string[] haoma = this.allno_dgv.Rows[i].Cells[1].Value.ToString().Split(' ');
+                        int[] shuzi = new int[7] { int.Parse(haoma[0]), int.Parse(haoma[1]), int.Parse(haoma[2]), int.Parse(haoma[3]), int.Parse(haoma[4]), int.Parse(haoma[5]), int.Parse(haoma[6]) };
+                        if (SC.samecountValue(shuzi, chuhaoshu) == chuhaoshu.Length)
                         {
-                            if (SC.samecountValue(myy, myx2) == 0)
+                            if (SC.samecountValue(shuzi, buchuhaoshu) == 0)
                             {
                                 dr = dt.NewRow();
                                 dr["序号"] = Index + 1;

@@ -42,9 +42,9 @@ namespace QXCWinner
                 int count = 0;
                 for (int i = 0; i < allno_dgv.Rows.Count; i++)
                 {
-                    string[] tttls = allno_dgv.Rows[i].Cells[1].Value.ToString().Split(' ');
-                    int[] tttl = new int[] { int.Parse(tttls[0]), int.Parse(tttls[1]), int.Parse(tttls[2]), int.Parse(tttls[3]), int.Parse(tttls[4]), int.Parse(tttls[5]), int.Parse(tttls[6]) };
-                    if ((sc.samecountValue(tttl, danma) >= min) && (sc.samecountValue(tttl, danma) <= max))
+                    string[] haoma = allno_dgv.Rows[i].Cells[1].Value.ToString().Split(' ');
+                    int[] shuzi = new int[] { int.Parse(haoma[0]), int.Parse(haoma[1]), int.Parse(haoma[2]), int.Parse(haoma[3]), int.Parse(haoma[4]), int.Parse(haoma[5]), int.Parse(haoma[6]) };
+                    if ((sc.samecountValue(shuzi, danma) >= min) && (sc.samecountValue(shuzi, danma) <= max))
                     {
                         DataRow dr = dt.NewRow();
                         dr["序号"] = count + 1;

@@ -352,7 +352,7 @@ namespace QXCWinner
                                                     // space-separated token in the text box must equal
                                                     // the result's ToString() exactly, so spacing or
                                                     // formatting differences make every candidate fail.
-                                                    if (jlOUArray.Contains(eto.eventhanollCount(num).ToString()) == false)
+                                                    if (jlOUArray.Contains(eto.eventhanoddCount(num).ToString()) == false)
                                                     {
                                                         if (ojbrc_cb.Checked == false)//不填充
                                                         {
@@ -651,7 +651,7 @@ namespace QXCWinner
                         #region oujibi
                         if (ojbqy_cb.Checked == true)
                         {
-                            if (jlOUArray.Contains(eto.eventhanollCount(num).ToString()) == false)
+                            if (jlOUArray.Contains(eto.eventhanoddCount(num).ToString()) == false)
                             {
                                 if (ojbrc_cb.Checked == false)//不填充
                                 {

@@ -20,7 +20,7 @@ namespace QXCWinner
             int[] times = new int[10]; //存放10个号码出现次数
             List<int> index = new List<int>();
             List<int> daxiaopaixu = new List<int>();
-            List<int> pxykorderjingxin = new List<int>();
+            List<int> paixuhaoma = new List<int>();
             for (int i = 0; i < quhaoshuzu.Length; i++)
             {
                 for (int i1 = 0; i1 < array.Length; i1++)
@@ -70,7 +70,7 @@ namespace QXCWinner
                         // stops a repeat. Ties can make the list longer than fanweishu, so only
                         // the first fanweishu are returned. For {3,3,5,1}, fanweishu 2 and hot,
                         // the result is {3,1}.
-                        pxykorderjingxin.Add(k);//把对应的号找出来排序
+                        paixuhaoma.Add(k);//把对应的号找出来排序
                         //占位置操作
                         index[k] = -1;
                     }
@@ -81,7 +81,7 @@ namespace QXCWinner
             int[] zuiResult = new int[fanweishu]; ;
             for (int i = 0; i < fanweishu; i++)
             {
-                zuiResult[i] = pxykorderjingxin[i];
+                zuiResult[i] = paixuhaoma[i];
             }
 
             return zuiResult;

@@ -55,7 +55,7 @@ namespace QXCWinner
                 {
                     // Drops the first four characters of the draw number, so "2015028" becomes
                     // "028" and matches that draw number in every year.
-                    string jiehexinhao = qihao.Remove(0, 4);
+                    string tongqihao = qihao.Remove(0, 4);
                     //连接代码
                     string ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source= " + path + ";Jet OLEDB:Database Password=YOUR_DB_PASSWORD;";
 
@@ -65,7 +65,7 @@ namespace QXCWinner
                     conn.Open();
 
                     OleDbDataAdapter sda = new OleDbDataAdapter(sqlString, conn);
-                    sda.SelectCommand.Parameters.AddWithValue("?", "%" + jiehexinhao);
+                    sda.SelectCommand.Parameters.AddWithValue("?", "%" + tongqihao);
                     DataSet ds = new DataSet();
                     sda.Fill(ds);
                     conn.Close();
@@ -97,22 +97,22 @@ namespace QXCWinner
                     sda.Fill(ds);
                     string str1 = ds.Tables[0].Rows[0]["时间"].ToString();
                     DateTime dt = Convert.ToDateTime(str1);
-                    string dizhilie = "";
+                    string xiaqiriqi = "";
                     // Draws are assumed on Tuesday, Friday and Sunday; Friday and Sunday step two
                     // days ahead.
                     if (dt.DayOfWeek == DayOfWeek.Friday || (int)dt.DayOfWeek == 0)//星期五或星期天，向后延迟两天
                     {
                         DateTime mCurrDay = dt.AddDays(+2);
-                        dizhilie = mCurrDay.ToShortDateString();
+                        xiaqiriqi = mCurrDay.ToShortDateString();
                     }
-                    // Tuesday steps three days to Friday. On any other weekday dizhilie stays
+                    // Tuesday steps three days to Friday. On any other weekday xiaqiriqi stays
                     // empty and the conversion below throws.
                     if (dt.DayOfWeek == DayOfWeek.Tuesday)//星期二，向后延迟三天
                     {
                         DateTime mCurrDay = dt.AddDays(+3);
-                        dizhilie = mCurrDay.ToShortDateString();
+                        xiaqiriqi = mCurrDay.ToShortDateString();
                     }
-                    DateTime dt1 = Convert.ToDateTime(dizhilie);
+                    DateTime dt1 = Convert.ToDateTime(xiaqiriqi);
                     string m = dt1.Month.ToString();
                     string d = dt1.Day.ToString();
                     // Month and day are zero-padded to match the stored format, e.g. March 6
