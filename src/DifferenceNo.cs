@@ -21,11 +21,9 @@ namespace QXCWinner
         {
             List<int[]> paixingwei = new List<int[]>();
             int[] tocount = { 1, 1, 1, 1, 1, 1, 1, 1, 1, 1 };
-            List<int> redList = new List<int>();
-            List<int> ysList = new List<int>();
             ReadAllRed red = new ReadAllRed();
-            redList = red.GetRedAllNo(path, "select [红1],[红2],[红3],[红4],[红5],[红6],[红7] from [QXC] order by [期号] asc");
-            ysList = red.GetRedAllNo(path, "select [期号] from [QXC] order by [期号] asc");
+            List<int> redList = red.GetRedAllNo(path, "select [红1],[红2],[红3],[红4],[红5],[红6],[红7] from [QXC] order by [期号] asc");
+            List<int> ysList = red.GetRedAllNo(path, "select [期号] from [QXC] order by [期号] asc");
             int drawCount = ysList.Count;
             // Walks from the oldest draw and leaves out the newest index draws.
             for (int j = 0; j < drawCount - index; j++)

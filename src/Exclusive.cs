@@ -18,8 +18,7 @@ namespace QXCWinner
             List<int[]> paixingwei = new List<int[]>();
             ReadAllRed red = new ReadAllRed();
 
-            List<int> redList;
-            redList = red.GetRedAllNo(path, "select [红1],[红2],[红3],[红4],[红5],[红6],[红7] from [QXC] order by [期号] asc");
+            List<int> redList = red.GetRedAllNo(path, "select [红1],[红2],[红3],[红4],[红5],[红6],[红7] from [QXC] order by [期号] asc");
             int redCount = redList.Count;
             //取得尾数
             int[] weishu = { 2, 4, 6, 8, 10, 12, 14, 16, 18, 20, 22, 24, 26, 28, 30, 32 };

@@ -270,14 +270,11 @@ namespace QXCWinner
                     //substring  获取某一个位置之后的字符串
 
                     //截取匹配到关键词之后的字符串
-                    string md = (str.Substring(MatchB1.Index + PatternB1.Length + 2, 100));
-                    ContentB1 = md.Split('<')[0];
+                    ContentB1 = str.Substring(MatchB1.Index + PatternB1.Length + 2, 100).Split('<')[0];
                     //截取匹配到关键词之后的字符串
-                    string mes = (str.Substring(MatchB2.Index + PatternB2.Length + 2, 100));
-                    ContentB2 = mes.Split('<')[0];
+                    ContentB2 = str.Substring(MatchB2.Index + PatternB2.Length + 2, 100).Split('<')[0];
                     //截取匹配到关键词之后的字符串
-                    string cl = (str.Substring(MatchB3.Index + PatternB3.Length + 2, 100));
-                    ContentB3 = cl.Split('<')[0];
+                    ContentB3 = str.Substring(MatchB3.Index + PatternB3.Length + 2, 100).Split('<')[0];
                 }
                 // If any of the three markers is missing, all three parts stay "", so gonggao
                 // becomes an empty string rather than the fallback message.
@@ -312,9 +309,7 @@ namespace QXCWinner
         {
             // The page is downloaded on a separate thread so the form does not block. GetContent
             // only sets the gonggao field, which timer1 reads later.
-            System.Threading.ThreadStart threadStart = new System.Threading.ThreadStart(GetContent);
-            System.Threading.Thread th = new System.Threading.Thread(threadStart);
-            th.Start();
+            new System.Threading.Thread(GetContent).Start();
             // timer2 fires only once; it then hands over to timer1, which scrolls the text.
             timer2.Enabled = false;
             timer1.Enabled = true;
@@ -336,10 +331,9 @@ namespace QXCWinner
             try
             {
                 SameCount sc = new SameCount();
-                string strweishaixuan = weishaixuan_txt.Text;
                 // The list is split on single spaces, so two spaces in a row produce an empty
                 // entry that matches no digit.
-                string[] weishaixuan = strweishaixuan.Split(' ');
+                string[] weishaixuan = weishaixuan_txt.Text.Split(' ');
                 DataTable dt1 = new DataTable();
                 dt1.Columns.Add("序号");
                 dt1.Columns.Add("号码");
@@ -348,8 +342,7 @@ namespace QXCWinner
                 // column is renumbered from 1 in the order the rows are kept.
                 for (int i = 0; i < allno_dgv.Rows.Count; i++)
                 {
-                    string SId = allno_dgv.Rows[i].Cells[1].Value.ToString();
-                    string[] ShuJuHAOMA = SId.Split(' ');
+                    string[] ShuJuHAOMA = allno_dgv.Rows[i].Cells[1].Value.ToString().Split(' ');
                     // Column 1 must hold exactly seven space-separated integers. A shorter or
                     // non-numeric value throws and ends the whole filter with the format message.
                     int[] shuju = new int[] { int.Parse(ShuJuHAOMA[0]), int.Parse(ShuJuHAOMA[1]), int.Parse(ShuJuHAOMA[2]), int.Parse(ShuJuHAOMA[3]), int.Parse(ShuJuHAOMA[4]), int.Parse(ShuJuHAOMA[5]), int.Parse(ShuJuHAOMA[6]) };
@@ -462,8 +455,7 @@ namespace QXCWinner
         private void hqxqchtj_dgv_MouseHover(object sender, EventArgs e)
         {
             ToolTip tip = new ToolTip();
-            String str = "此处列表显示鼠标单击区域数字上期出现后，下期接着出现的次数!如：单击0后,列表中0对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,上期出0后下期也出0出现的次数是4";
-            tip.ToolTipTitle = str;
+            tip.ToolTipTitle = "此处列表显示鼠标单击区域数字上期出现后，下期接着出现的次数!如：单击0后,列表中0对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,上期出0后下期也出0出现的次数是4";
             tip.IsBalloon = true;
             tip.ShowAlways = true;  //强制不论鼠标是否位于关联的控件上，都会显示该工具提示
             // The whole explanation is carried in the balloon title. The body text is a single
@@ -475,8 +467,7 @@ namespace QXCWinner
         private void sim_dgv_MouseHover(object sender, EventArgs e)
         {
             ToolTip tip = new ToolTip();
-            String str = "此处列表显示鼠标单击区域数字和其他数字(0-9)一起出现的次数!如：单击0后,列表中0对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,0和0一起出现的次数是4";
-            tip.ToolTipTitle = str;
+            tip.ToolTipTitle = "此处列表显示鼠标单击区域数字和其他数字(0-9)一起出现的次数!如：单击0后,列表中0对应是次数为4,则说明在最近的100(默认是100,可自己设定期数)期内,0和0一起出现的次数是4";
             tip.IsBalloon = true;
             tip.ShowAlways = true;  //强制不论鼠标是否位于关联的控件上，都会显示该工具提示
             tip.SetToolTip(this.sim_dgv, " ");
@@ -588,11 +579,9 @@ namespace QXCWinner
                     frm.guilvtiaojianshu = display_dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                     frm.guilvtiaojianshu_cb.Text = display_dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                     frm.Text = "【" + display_dgv.Columns[e.ColumnIndex].Name + "】-规律准确率";
-                    frm.guilvtiaojianshu_cb.Text = display_dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
                     frm.gqycsz_lab.Text = display_dgv.Rows[e.RowIndex].Cells[2].Value.ToString();
                     //规律说明
-                    string strms = display_dgv.Columns[frm.guilvming_txt.Text].ToolTipText;
-                    frm.shuomingxinxi = strms;
+                    frm.shuomingxinxi = display_dgv.Columns[frm.guilvming_txt.Text].ToolTipText;
                     // These rules have a fixed description, so only the text box is shown for
                     // them. All other rules get past and latest prediction values from GuiLv.
                     string[] juedingshuoming = new string[] { "相似度5", "AC值", "质数", "连号", "偶奇比", "区间比", "总数和", "热号与冷号比", "最大相同数", "相同数>=6的期数", "期号同尾杀号", "时间同尾杀号", "上期期号同尾杀号", "上期时间同尾杀号", "四组号", "上期差距1","上4期差距1" };

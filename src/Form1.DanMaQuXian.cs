@@ -23,8 +23,7 @@ namespace QXCWinner
             {
                 MathStr m = new MathStr();
                 SameCount sc = new SameCount();
-                List<int> list = new List<int>();
-                list = m.MathStrToList(bilecode_txt.Text.Trim());
+                List<int> list = m.MathStrToList(bilecode_txt.Text.Trim());
                 int[] dl = new int[list.Count];
                 int cs = 0;
                 string ss = "";
@@ -228,9 +227,7 @@ namespace QXCWinner
             // Disables the cross-thread check so TJXH can touch form controls from the background
             // thread.
             Control.CheckForIllegalCrossThreadCalls = false;
-            ThreadStart ts = new ThreadStart(TJXH);
-            Thread t1 = new Thread(ts);
-            t1.Start();
+            new Thread(TJXH).Start();
 
         }
     }

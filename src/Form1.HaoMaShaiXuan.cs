@@ -263,7 +263,7 @@ namespace QXCWinner
                     {
                         dr = dt.NewRow();
                         dr["序号"] = index + 1;
-                        dr["号码"] = str2[0].ToString() + " " + str2[1].ToString() + " " + str2[2].ToString() + " " + str2[3].ToString() + " " + str2[4].ToString() + " " + str2[5].ToString() + " " + str2[6].ToString();
+                        dr["号码"] = str2[0] + " " + str2[1] + " " + str2[2] + " " + str2[3] + " " + str2[4] + " " + str2[5] + " " + str2[6];
                         dt.Rows.Add(dr);
                         index++;
                     }
@@ -324,11 +324,11 @@ namespace QXCWinner
                 List<string> buchuhao = new List<string>();
                 for (int i = 0; i < this.chuhao_txt.Text.Trim().Split(' ').Length; i++)
                 {
-                    chuhao.Add(this.chuhao_txt.Text.Trim().Split(' ')[i].ToString());
+                    chuhao.Add(this.chuhao_txt.Text.Trim().Split(' ')[i]);
                 }
                 for (int j = 0; j < this.buchuhao_txt.Text.Trim().Split(' ').Length; j++)
                 {
-                    buchuhao.Add(this.buchuhao_txt.Text.Trim().Split(' ')[j].ToString());
+                    buchuhao.Add(this.buchuhao_txt.Text.Trim().Split(' ')[j]);
                 }
 
                 if (this.chuhao_txt.Text.Trim() != "" && this.buchuhao_txt.Text.Trim() != "")

@@ -24,7 +24,7 @@ namespace QXCWinner
             ll.Show();
             try
             {
-                QXCWinner.SameCount sc = new QXCWinner.SameCount();
+                SameCount sc = new SameCount();
                 String biline = danma_tb.Text;//获取胆码
                 string[] bilin; //胆码
                 int[] danma; //胆码数组
@@ -226,12 +226,9 @@ namespace QXCWinner
             DateList = rar.GetRedAllNoDate(path, "select [时间] from [QXC] order by [期号] asc");
 
             xianshi_tssl.Text = "♣当前最新期号:" + IssueNoList[this.IssueNoList.Count - 1] + "于" + DateList[this.IssueNoList.Count - 1] + "开奖♣今天日期：" + DateTime.Now.ToLongDateString() + "♣";
-            this.main_tc.Visible = true;
             this.main_tc.TabPages.Add(this.jbzst_tp);
-            this.main_tc.Visible = true;
 
-            int count = int.Parse(jbzstzj_tb.Text);
-            this.JBZST(count);
+            this.JBZST(int.Parse(jbzstzj_tb.Text));
 
             this.HQCHGL();
 

@@ -45,10 +45,8 @@ namespace QXCWinner
                 int szh42 = int.Parse(szh42_cb.Text);
                 // The odd/even ratio and interval ratio boxes hold space-separated accepted values
                 // rather than a low/high pair.
-                string oujibi = oujibi_tb.Text;
-                string[] jlOUArray = oujibi.Split(' ');//奇偶比数组
-                string qujianbi = qujianbi_tb.Text;
-                string[] jlQUArray = qujianbi.Split(' ');//区间比数组
+                string[] jlOUArray = oujibi_tb.Text.Split(' ');//奇偶比数组
+                string[] jlQUArray = qujianbi_tb.Text.Split(' ');//区间比数组
                 int ztrcs1 = int.Parse(ztrcs1_cb.Text);
                 int ztrcs2 = int.Parse(ztrcs2_cb.Text);
                 // Copied into an array once, so every candidate is checked against the same
@@ -406,7 +404,7 @@ namespace QXCWinner
                                                         // The digits are joined with single spaces. This is
                                                         // the same format the import path splits on, so
                                                         // results can be re-imported.
-                                                        dr["号码"] = _number[0].ToString() + " " + _number[1].ToString() + " " + _number[2].ToString() + " " + _number[3].ToString() + " " + _number[4].ToString() + " " + _number[5].ToString() + " " + _number[6].ToString();
+                                                        dr["号码"] = _number[0] + " " + _number[1] + " " + _number[2] + " " + _number[3] + " " + _number[4] + " " + _number[5] + " " + _number[6];
                                                         suoshuitiaojianjieguodt.Rows.Add(dr);
                                                         i++;
                                                     }
@@ -420,7 +418,7 @@ namespace QXCWinner
                                                     {
                                                         _number[ct] = num[ct].ToString();//将整数型转换为字符串类型
                                                     }
-                                                    dr["号码"] = _number[0].ToString() + " " + _number[1].ToString() + " " + _number[2].ToString() + " " + _number[3].ToString() + " " + _number[4].ToString() + " " + _number[5].ToString() + " " + _number[6].ToString();
+                                                    dr["号码"] = _number[0] + " " + _number[1] + " " + _number[2] + " " + _number[3] + " " + _number[4] + " " + _number[5] + " " + _number[6];
                                                     suoshuitiaojianjieguodt.Rows.Add(dr);
                                                     i++;
                                                 }
@@ -448,8 +446,7 @@ namespace QXCWinner
                         gtmc = 0;
                         jindu++;
                         tiaojianduibijindu_lb.Text = jindu.ToString() + " / " + tiaojiandaoruList.Count;
-                        string dr1 = tiaojiandaoruList[h];
-                        string[] dr2 = dr1.Split(' ');
+                        string[] dr2 = tiaojiandaoruList[h].Split(' ');
                         // Each line needs at least seven space-separated integers, and anything
                         // after the seventh is ignored. A shorter or malformed line throws and
                         // ends the whole run through the outer catch.
@@ -694,7 +691,7 @@ namespace QXCWinner
                                 {
                                     _number[ct] = num[ct].ToString();//将整数型转换为字符串类型
                                 }
-                                dr["号码"] = _number[0].ToString() + " " + _number[1].ToString() + " " + _number[2].ToString() + " " + _number[3].ToString() + " " + _number[4].ToString() + " " + _number[5].ToString() + " " + _number[6].ToString();
+                                dr["号码"] = _number[0] + " " + _number[1] + " " + _number[2] + " " + _number[3] + " " + _number[4] + " " + _number[5] + " " + _number[6];
                                 suoshuitiaojianjieguodt.Rows.Add(dr);
                                 i++;
                             }
@@ -708,7 +705,7 @@ namespace QXCWinner
                             {
                                 _number[ct] = num[ct].ToString();//将整数型转换为字符串类型
                             }
-                            dr["号码"] = _number[0].ToString() + " " + _number[1].ToString() + " " + _number[2].ToString() + " " + _number[3].ToString() + " " + _number[4].ToString() + " " + _number[5].ToString() + " " + _number[6].ToString();
+                            dr["号码"] = _number[0] + " " + _number[1] + " " + _number[2] + " " + _number[3] + " " + _number[4] + " " + _number[5] + " " + _number[6];
                             suoshuitiaojianjieguodt.Rows.Add(dr);
                             i++;
                         }
@@ -733,9 +730,7 @@ namespace QXCWinner
         {
             // The tab page may have been removed earlier. It is added back only when absent, so it
             // never appears twice.
-            bool exit = main_tc.TabPages.Contains(tjxh_tp);
-
-            if (exit)
+            if (main_tc.TabPages.Contains(tjxh_tp))
                 main_tc.SelectedTab = tjxh_tp;
             else
             {

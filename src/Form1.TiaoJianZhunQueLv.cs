@@ -468,8 +468,8 @@ namespace QXCWinner
             w.zcksrq_txt.Text = StartDate.ToString();
             w.zcjsrq_txt.Text = EndDate.ToString();
             w.tjr_txt.Text = TuiJianRen;
-            w.zhsqrq_txt.Text = RegDate.ToString();
-            w.wdjf_txt.Text = LoginCount.ToString();
+            w.zhsqrq_txt.Text = RegDate;
+            w.wdjf_txt.Text = LoginCount;
             // The account window is modal, so the menu cannot be reopened while it is showing.
             w.ShowDialog();
         }

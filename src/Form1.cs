@@ -444,10 +444,7 @@ namespace QXCWinner
                 // int.Parse throws FormatException on empty or non-numeric text and
                 // OverflowException when the text is outside the Int32 range; the catch closes
                 // the Loading window and shows the error.
-                int jbzstzj = int.Parse(jbzstzj_tb.Text);
-                // The parsed value is passed straight through to JBZST. For example, the text "30"
-                // becomes the integer 30.
-                JBZST(jbzstzj);
+                JBZST(int.Parse(jbzstzj_tb.Text));
                 lo.Close();
             }
             catch (Exception ex)

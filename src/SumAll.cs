@@ -16,8 +16,7 @@ namespace QXCWinner
         /// </summary>
         public int sumallValue(int[] a)
         {
-            int v = a[0] + a[1] + a[2] + a[3] + a[4] + a[5] + a[6];
-            return v;
+            return a[0] + a[1] + a[2] + a[3] + a[4] + a[5] + a[6];
         }//相加的值是一行数据的和
     }
     /// <summary>

@@ -100,7 +100,7 @@ namespace QXCWinner
                     string xiaqiriqi = "";
                     // Draws are assumed on Tuesday, Friday and Sunday; Friday and Sunday step two
                     // days ahead.
-                    if (dt.DayOfWeek == DayOfWeek.Friday || (int)dt.DayOfWeek == 0)//星期五或星期天，向后延迟两天
+                    if (dt.DayOfWeek == DayOfWeek.Friday || dt.DayOfWeek == DayOfWeek.Sunday)//星期五或星期天，向后延迟两天
                     {
                         DateTime mCurrDay = dt.AddDays(+2);
                         xiaqiriqi = mCurrDay.ToShortDateString();
