@@ -78,7 +78,7 @@ namespace QXCWinner
                 }
             }
 
-            int[] zuiResult = new int[fanweishu]; ;
+            int[] zuiResult = new int[fanweishu];
             for (int i = 0; i < fanweishu; i++)
             {
                 zuiResult[i] = paixuhaoma[i];
